@@ -1,0 +1,19 @@
+// Stand-in for the host game's TaleWorlds.GauntletUI.Layout: only the types and members this
+// project's code uses, written from its callers. It is not the real game and runs no game logic.
+namespace TaleWorlds.GauntletUI.Layout
+{
+    public enum LayoutMethod
+    {
+        VerticalBottomToTop,
+        HorizontalRightToLeft,
+        HorizontalLeftToRight,
+        VerticalTopToBottom,
+        HorizontalCentered,
+        HorizontalSpaced
+    }
+
+    public class StackLayout
+    {
+        public LayoutMethod LayoutMethod { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the host game's TaleWorlds.MountAndBlade.GauntletUI.Widgets.Map.Menu.TownManagement: only the types and members this
+// project's code uses, written from its callers. It is not the real game and runs no game logic.
+using TaleWorlds.GauntletUI;
+using TaleWorlds.GauntletUI.BaseTypes;
+
+namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Map.Menu.TownManagement
+{
+    public class ShopVisualIconBrushWidget : Widget
+    {
+        public ShopVisualIconBrushWidget(UIContext context) : base(context)
+        {
+        }
+
+        public Brush Brush { get => GetValue<Brush>(); set => SetValue(value); }
+        public string ShopId { get => GetValue<string>(); set => SetValue(value); }
+    }
+}

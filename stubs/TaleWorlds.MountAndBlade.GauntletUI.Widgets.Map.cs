@@ -1,0 +1,16 @@
+// Stand-in for the host game's TaleWorlds.MountAndBlade.GauntletUI.Widgets.Map: only the types and members this
+// project's code uses, written from its callers. It is not the real game and runs no game logic.
+using TaleWorlds.GauntletUI;
+using TaleWorlds.GauntletUI.BaseTypes;
+
+namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Map
+{
+    public class MapEventVisualBrushWidget : BrushWidget
+    {
+        public MapEventVisualBrushWidget(UIContext context) : base(context)
+        {
+        }
+
+        public string MapEventType { get => GetValue<string>(); set => SetValue(value); }
+    }
+}
