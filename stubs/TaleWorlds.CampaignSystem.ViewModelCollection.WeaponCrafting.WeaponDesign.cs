@@ -115,6 +115,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.WeaponCrafting.WeaponDes
 
     public class WeaponClassSelectionPopupVM : ViewModel
     {
+        private bool _isVisible;
+        public bool IsVisible { get => _isVisible; set => SetField(ref _isVisible, value); }
     }
 
     public class WeaponDesignResultPopupVM : ViewModel
@@ -224,8 +226,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.WeaponCrafting.WeaponDes
         public string CurrentDifficultyText { get => _currentDifficultyText; set => SetField(ref _currentDifficultyText, value); }
         private int _currentHeroCraftingSkill;
         public int CurrentHeroCraftingSkill { get => _currentHeroCraftingSkill; set => SetField(ref _currentHeroCraftingSkill, value); }
-        private string _currentOrderDifficulty;
-        public string CurrentOrderDifficulty { get => _currentOrderDifficulty; set => SetField(ref _currentOrderDifficulty, value); }
+        private int _currentOrderDifficulty;
+        public int CurrentOrderDifficulty { get => _currentOrderDifficulty; set => SetField(ref _currentOrderDifficulty, value); }
         private string _currentOrderDifficultyText;
         public string CurrentOrderDifficultyText { get => _currentOrderDifficultyText; set => SetField(ref _currentOrderDifficultyText, value); }
         private bool _currentWeaponHasScabbard;

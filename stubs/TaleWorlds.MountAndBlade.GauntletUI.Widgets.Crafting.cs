@@ -39,7 +39,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Crafting
         {
         }
 
-        public string OrderDifficulty { get => GetValue<string>(); set => SetValue(value); }
+        public int OrderDifficulty { get => GetValue<int>(); set => SetValue(value); }
         public TextWidget OrderDifficultyTextWidget { get => GetValue<TextWidget>(); set => SetValue(value); }
         public int SmithingLevel { get => GetValue<int>(); set => SetValue(value); }
         public TextWidget SmithingLevelTextWidget { get => GetValue<TextWidget>(); set => SetValue(value); }
@@ -102,6 +102,8 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Crafting
         public CraftingPieceTypeSelectorButtonWidget(UIContext context) : base(context)
         {
         }
+
+        public Widget VisualsWidget { get => GetValue<Widget>(); set => SetValue(value); }
     }
 
     public class CraftingScreenWidget : Widget

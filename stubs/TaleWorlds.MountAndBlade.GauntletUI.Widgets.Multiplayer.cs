@@ -5,7 +5,7 @@ using TaleWorlds.GauntletUI.BaseTypes;
 
 namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Multiplayer
 {
-    public class ColorButtonWidget : Widget
+    public class ColorButtonWidget : ButtonWidget
     {
         public ColorButtonWidget(UIContext context) : base(context)
         {
