@@ -45,6 +45,7 @@ namespace TaleWorlds.GauntletUI
     {
         public string Name { get; set; }
         
+        public float AlphaFactor { get; set; }
         public Color Color { get; set; }
         public float ColorFactor { get; set; }
         public Color FontColor { get; set; }
