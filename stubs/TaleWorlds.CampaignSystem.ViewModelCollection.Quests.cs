@@ -83,6 +83,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Quests
         public MBBindingList<QuestItemVM> ActiveQuestsList { get => _activeQuestsList; set => SetField(ref _activeQuestsList, value); }
         private string _activeQuestsText;
         public string ActiveQuestsText { get => _activeQuestsText; set => SetField(ref _activeQuestsText, value); }
+        private string _doneLbl;
+        public string DoneLbl { get => _doneLbl; set => SetField(ref _doneLbl, value); }
         private HeroVM _currentQuestGiverHero;
         public HeroVM CurrentQuestGiverHero { get => _currentQuestGiverHero; set => SetField(ref _currentQuestGiverHero, value); }
         private MBBindingList<QuestStageVM> _currentQuestStages;
@@ -115,6 +117,7 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Quests
         public HintViewModel TimeRemainingHint { get => _timeRemainingHint; set => SetField(ref _timeRemainingHint, value); }
         private string _timeRemainingLbl;
         public string TimeRemainingLbl { get => _timeRemainingLbl; set => SetField(ref _timeRemainingLbl, value); }
+        public void ExecuteClose() => Record();
         public void ExecuteOpenQuestGiverEncyclopedia() => Record();
     }
 }

@@ -386,11 +386,22 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         public string ValueAsInt { get => GetValue<string>(); set => SetValue(value); }
     }
 
-    public class ScreenBackgroundBrushWidget : Widget
+    public class ScreenBackgroundBrushWidget : BrushWidget
     {
         public ScreenBackgroundBrushWidget(UIContext context) : base(context)
         {
         }
+
+        public bool AnimEnabled { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsFullscreenImageEnabled { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsParticleVisible { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsSmokeVisible { get => GetValue<bool>(); set => SetValue(value); }
+        public float ParticleSpeedModifier { get => GetValue<float>(); set => SetValue(value); }
+        public Widget ParticleWidget1 { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget ParticleWidget2 { get => GetValue<Widget>(); set => SetValue(value); }
+        public float SmokeSpeedModifier { get => GetValue<float>(); set => SetValue(value); }
+        public Widget SmokeWidget1 { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget SmokeWidget2 { get => GetValue<Widget>(); set => SetValue(value); }
     }
 
     public class SettlementStatTextWidget : TextWidget
