@@ -53,6 +53,7 @@ namespace TaleWorlds.GauntletUI
         public float GlobalAlphaFactor { get; set; }
         public float HueFactor { get; set; }
         public float SaturationFactor { get; set; }
+        public float TextAlphaFactor { get; set; }
         public TextHorizontalAlignment TextHorizontalAlignment { get; set; }
         public TextVerticalAlignment TextVerticalAlignment { get; set; }
         public bool VerticalFlip { get; set; }

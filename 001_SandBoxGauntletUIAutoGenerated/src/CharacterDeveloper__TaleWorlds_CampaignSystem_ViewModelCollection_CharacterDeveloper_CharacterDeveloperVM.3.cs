@@ -11,6 +11,7 @@ using TaleWorlds.GauntletUI;
 using TaleWorlds.GauntletUI.BaseTypes;
 using TaleWorlds.GauntletUI.Data;
 using TaleWorlds.Library;
+using ListChangedEventHandler = TaleWorlds.Library.ListChangedEventHandler;
 using TaleWorlds.MountAndBlade.GauntletUI.Widgets;
 using TaleWorlds.MountAndBlade.ViewModelCollection;
 using TaleWorlds.TwoDimension;

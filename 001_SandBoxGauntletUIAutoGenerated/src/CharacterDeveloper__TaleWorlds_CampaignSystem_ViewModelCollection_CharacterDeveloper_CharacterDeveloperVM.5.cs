@@ -7,6 +7,7 @@ using System;
 using System.ComponentModel;
 using TaleWorlds.GauntletUI.PrefabSystem;
 using TaleWorlds.Library;
+using ListChangedEventHandler = TaleWorlds.Library.ListChangedEventHandler;
 using TaleWorlds.CampaignSystem.ViewModelCollection.CharacterDeveloper;
 using TaleWorlds.Core.ViewModelCollection.Selector;
 
