@@ -11,7 +11,7 @@ using TaleWorlds.Library;
 
 namespace TaleWorlds.CampaignSystem.ViewModelCollection.Inventory
 {
-    public class InventoryCharacterSelectorItemVM : ViewModel
+    public class InventoryCharacterSelectorItemVM : SelectorItemVM
     {
     }
 

@@ -2,6 +2,7 @@
 // project's code uses, written from its callers. It is not the real game and runs no game logic.
 using TaleWorlds.GauntletUI;
 using TaleWorlds.GauntletUI.BaseTypes;
+using TaleWorlds.MountAndBlade.GauntletUI.Widgets;
 
 namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Barter
 {
@@ -31,6 +32,10 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Barter
 
         public string FiefImagePath { get => GetValue<string>(); set => SetValue(value); }
         public bool HasVisualIdentifier { get => GetValue<bool>(); set => SetValue(value); }
+        public ImageIdentifierWidget ImageIdentifierWidget { get => GetValue<ImageIdentifierWidget>(); set => SetValue(value); }
+        public MaskedTextureWidget MaskedTextureWidget { get => GetValue<MaskedTextureWidget>(); set => SetValue(value); }
+        public Widget SpriteClipWidget { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget SpriteWidget { get => GetValue<Widget>(); set => SetValue(value); }
     }
 
     public class BarterTupleItemButtonWidget : Widget

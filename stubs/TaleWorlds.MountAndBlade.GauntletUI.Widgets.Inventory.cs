@@ -3,6 +3,7 @@
 using TaleWorlds.GauntletUI;
 using TaleWorlds.GauntletUI.BaseTypes;
 using TaleWorlds.MountAndBlade.GauntletUI.Widgets;
+using TaleWorlds.MountAndBlade.GauntletUI.Widgets.InputKeys;
 
 namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Inventory
 {
@@ -33,13 +34,18 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Inventory
         }
     }
 
-    public class InventoryEquippedItemControlsBrushWidget : Widget
+    public class InventoryEquippedItemControlsBrushWidget : BrushWidget
     {
         public InventoryEquippedItemControlsBrushWidget(UIContext context) : base(context)
         {
         }
 
+        public NavigationForcedScopeCollectionTargeter ForcedScopeCollection { get => GetValue<NavigationForcedScopeCollectionTargeter>(); set => SetValue(value); }
         public bool IsControlsEnabled { get => GetValue<bool>(); set => SetValue(value); }
+        public NavigationScopeTargeter NavigationScope { get => GetValue<NavigationScopeTargeter>(); set => SetValue(value); }
+        public ButtonWidget PreviewButton { get => GetValue<ButtonWidget>(); set => SetValue(value); }
+        public ButtonWidget SellButton { get => GetValue<ButtonWidget>(); set => SetValue(value); }
+        public ButtonWidget UnequipButton { get => GetValue<ButtonWidget>(); set => SetValue(value); }
     }
 
     public class InventoryEquippedItemSlotWidget : InventoryItemButtonWidget
@@ -128,10 +134,21 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Inventory
         {
         }
 
+        public Widget EquippedItemControls { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget InventoryTooltip { get => GetValue<Widget>(); set => SetValue(value); }
         public bool IsFocusedOnItemList { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsInWarSet { get => GetValue<bool>(); set => SetValue(value); }
+        public Widget ItemPreviewWidget { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget NextCharacterInputVisualParent { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget OtherInventoryGoldImage { get => GetValue<Widget>(); set => SetValue(value); }
+        public TextWidget OtherInventoryGoldText { get => GetValue<TextWidget>(); set => SetValue(value); }
+        public AutoScrollablePanelWidget OtherInventoryListWidget { get => GetValue<AutoScrollablePanelWidget>(); set => SetValue(value); }
+        public AutoScrollablePanelWidget PlayerInventoryListWidget { get => GetValue<AutoScrollablePanelWidget>(); set => SetValue(value); }
+        public Widget PreviousCharacterInputVisualParent { get => GetValue<Widget>(); set => SetValue(value); }
         public int TargetEquipmentIndex { get => GetValue<int>(); set => SetValue(value); }
+        public AutoHideRichTextWidget TradeLabel { get => GetValue<AutoHideRichTextWidget>(); set => SetValue(value); }
         public int TransactionCount { get => GetValue<int>(); set => SetValue(value); }
+        public InputKeyVisualWidget TransferInputKeyVisualWidget { get => GetValue<InputKeyVisualWidget>(); set => SetValue(value); }
     }
 
     public class InventoryTransferButtonWidget : Widget
