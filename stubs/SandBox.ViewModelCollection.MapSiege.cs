@@ -53,8 +53,8 @@ namespace SandBox.ViewModelCollection.MapSiege
         public bool IsPreparationsCompleted { get => _isPreparationsCompleted; set => SetField(ref _isPreparationsCompleted, value); }
         private MBBindingList<MapSiegePOIVM> _pointsOfInterest;
         public MBBindingList<MapSiegePOIVM> PointsOfInterest { get => _pointsOfInterest; set => SetField(ref _pointsOfInterest, value); }
-        private string _preparationProgress;
-        public string PreparationProgress { get => _preparationProgress; set => SetField(ref _preparationProgress, value); }
+        private float _preparationProgress;
+        public float PreparationProgress { get => _preparationProgress; set => SetField(ref _preparationProgress, value); }
         private string _preparationTitleText;
         public string PreparationTitleText { get => _preparationTitleText; set => SetField(ref _preparationTitleText, value); }
         private MapSiegeProductionVM _productionController;

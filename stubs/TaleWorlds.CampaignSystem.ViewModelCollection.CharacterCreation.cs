@@ -79,8 +79,11 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.CharacterCreation
         public string DescriptionText { get => _descriptionText; set => SetField(ref _descriptionText, value); }
         private MBBindingList<CharacterCreationCultureFeatVM> _feats;
         public MBBindingList<CharacterCreationCultureFeatVM> Feats { get => _feats; set => SetField(ref _feats, value); }
+        private bool _isSelected;
+        public bool IsSelected { get => _isSelected; set => SetField(ref _isSelected, value); }
         private string _nameText;
         public string NameText { get => _nameText; set => SetField(ref _nameText, value); }
+        public void ExecuteSelection() => Record();
     }
 
     public class CharacterCreationGainedAttributeItemVM : ViewModel
@@ -95,6 +98,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.CharacterCreation
 
     public class CharacterCreationGainedPropertiesVM : ViewModel
     {
+        private MBBindingList<CharacterCreationGainGroupItemVM> _gainGroups;
+        public MBBindingList<CharacterCreationGainGroupItemVM> GainGroups { get => _gainGroups; set => SetField(ref _gainGroups, value); }
         private MBBindingList<EncyclopediaTraitItemVM> _gainedTraits;
         public MBBindingList<EncyclopediaTraitItemVM> GainedTraits { get => _gainedTraits; set => SetField(ref _gainedTraits, value); }
     }
@@ -137,6 +142,11 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.CharacterCreation
 
     public class CharacterCreationOptionVM : ViewModel
     {
+        private bool _isSelected;
+        public bool IsSelected { get => _isSelected; set => SetField(ref _isSelected, value); }
+        private string _text;
+        public string Text { get => _text; set => SetField(ref _text, value); }
+        public void ExecuteAction() => Record();
     }
 
     public class CharacterCreationReviewStageItemVM : ViewModel

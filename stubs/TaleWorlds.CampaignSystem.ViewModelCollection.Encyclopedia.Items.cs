@@ -67,6 +67,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Encyclopedia.Items
 
     public class EncyclopediaTraitItemVM : ViewModel
     {
+        private BasicTooltipViewModel _hint;
+        public BasicTooltipViewModel Hint { get => _hint; set => SetField(ref _hint, value); }
     }
 
     public class EncyclopediaTroopScrollablePanel : Widget

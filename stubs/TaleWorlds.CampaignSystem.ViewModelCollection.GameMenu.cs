@@ -10,8 +10,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.GameMenu
 {
     public class GameMenuItemProgressVM : ViewModel
     {
-        private string _progress;
-        public string Progress { get => _progress; set => SetField(ref _progress, value); }
+        private float _progress;
+        public float Progress { get => _progress; set => SetField(ref _progress, value); }
         private string _progressText;
         public string ProgressText { get => _progressText; set => SetField(ref _progressText, value); }
     }

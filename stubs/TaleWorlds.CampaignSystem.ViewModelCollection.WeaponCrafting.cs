@@ -43,8 +43,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.WeaponCrafting
         public string PropertyLbl { get => _propertyLbl; set => SetField(ref _propertyLbl, value); }
         private float _propertyMaxValue;
         public float PropertyMaxValue { get => _propertyMaxValue; set => SetField(ref _propertyMaxValue, value); }
-        private string _propertyValue;
-        public string PropertyValue { get => _propertyValue; set => SetField(ref _propertyValue, value); }
+        private float _propertyValue;
+        public float PropertyValue { get => _propertyValue; set => SetField(ref _propertyValue, value); }
         private string _propertyValueText;
         public string PropertyValueText { get => _propertyValueText; set => SetField(ref _propertyValueText, value); }
         private string _separatorText;

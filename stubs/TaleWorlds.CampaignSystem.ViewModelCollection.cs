@@ -5,6 +5,7 @@ using TaleWorlds.Core;
 using TaleWorlds.Core.ViewModelCollection;
 using TaleWorlds.Core.ViewModelCollection.BannerEditor;
 using TaleWorlds.Core.ViewModelCollection.Information;
+using TaleWorlds.Core.ViewModelCollection.Selector;
 using TaleWorlds.Library;
 
 namespace TaleWorlds.CampaignSystem.ViewModelCollection
@@ -64,10 +65,12 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection
         public string Name { get => _name; set => SetField(ref _name, value); }
         private string _optionType;
         public string OptionType { get => _optionType; set => SetField(ref _optionType, value); }
+        private SelectorVM<SelectorItemVM> _selectionSelector;
+        public SelectorVM<SelectorItemVM> SelectionSelector { get => _selectionSelector; set => SetField(ref _selectionSelector, value); }
         private bool _valueAsBoolean;
         public bool ValueAsBoolean { get => _valueAsBoolean; set => SetField(ref _valueAsBoolean, value); }
-        private string _valueAsRange;
-        public string ValueAsRange { get => _valueAsRange; set => SetField(ref _valueAsRange, value); }
+        private float _valueAsRange;
+        public float ValueAsRange { get => _valueAsRange; set => SetField(ref _valueAsRange, value); }
         private string _valueAsString;
         public string ValueAsString { get => _valueAsString; set => SetField(ref _valueAsString, value); }
         public void ExecuteAction() => Record();

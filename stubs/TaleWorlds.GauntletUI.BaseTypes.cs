@@ -373,7 +373,7 @@ namespace TaleWorlds.GauntletUI.BaseTypes
         public float MinValueFloat { get => GetValue<float>(); set => SetValue(value); }
         public int MinValueInt { get => GetValue<int>(); set => SetValue(value); }
         public bool UpdateValueOnRelease { get => GetValue<bool>(); set => SetValue(value); }
-        public string ValueFloat { get => GetValue<string>(); set => SetValue(value); }
+        public float ValueFloat { get => GetValue<float>(); set => SetValue(value); }
     }
 
     public class TextureWidget : BrushWidget

@@ -6,17 +6,16 @@ using TaleWorlds.MountAndBlade.GauntletUI.Widgets;
 
 namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.CharacterCreation.Culture
 {
-    public class CharacterCreationBackgroundGradientBrushWidget : Widget
+    public class CharacterCreationBackgroundGradientBrushWidget : BrushWidget
     {
         public CharacterCreationBackgroundGradientBrushWidget(UIContext context) : base(context)
         {
         }
 
-        public Brush Brush { get => GetValue<Brush>(); set => SetValue(value); }
         public string CurrentCultureId { get => GetValue<string>(); set => SetValue(value); }
     }
 
-    public class CharacterCreationCultureVisualBrushWidget : Widget
+    public class CharacterCreationCultureVisualBrushWidget : BrushWidget
     {
         public CharacterCreationCultureVisualBrushWidget(UIContext context) : base(context)
         {

@@ -5,7 +5,7 @@ using TaleWorlds.GauntletUI.BaseTypes;
 
 namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.SaveLoad
 {
-    public class SavedGameTupleButtonWidget : Widget
+    public class SavedGameTupleButtonWidget : ButtonWidget
     {
         public SavedGameTupleButtonWidget(UIContext context) : base(context)
         {
@@ -17,6 +17,8 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.SaveLoad
         public SaveLoadHeroTableauWidget(UIContext context) : base(context)
         {
         }
+
+        public string HeroVisualCode { get => GetValue<string>(); set => SetValue(value); }
     }
 
     public class SaveLoadMainHeroVisualWidget : Widget
@@ -26,6 +28,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.SaveLoad
         }
 
         public Widget DefaultVisualWidget { get => GetValue<Widget>(); set => SetValue(value); }
+        public SaveLoadHeroTableauWidget SaveLoadHeroTableau { get => GetValue<SaveLoadHeroTableauWidget>(); set => SetValue(value); }
     }
 
     public class SaveLoadScreenWidget : Widget
@@ -33,5 +36,8 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.SaveLoad
         public SaveLoadScreenWidget(UIContext context) : base(context)
         {
         }
+
+        public bool IsSaving { get => GetValue<bool>(); set => SetValue(value); }
+        public ButtonWidget LoadButton { get => GetValue<ButtonWidget>(); set => SetValue(value); }
     }
 }

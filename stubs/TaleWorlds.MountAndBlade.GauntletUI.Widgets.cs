@@ -322,13 +322,12 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         public Widget ToTarget { get => GetValue<Widget>(); set => SetValue(value); }
     }
 
-    public class ParallaxItemBrushWidget : Widget
+    public class ParallaxItemBrushWidget : BrushWidget
     {
         public ParallaxItemBrushWidget(UIContext context) : base(context)
         {
         }
 
-        public Brush Brush { get => GetValue<Brush>(); set => SetValue(value); }
         public global::TaleWorlds.MountAndBlade.GauntletUI.Widgets.ParallaxItemBrushWidget.ParallaxMovementDirection InitialDirection { get => GetValue<global::TaleWorlds.MountAndBlade.GauntletUI.Widgets.ParallaxItemBrushWidget.ParallaxMovementDirection>(); set => SetValue(value); }
         public bool IsEaseInOutEnabled { get => GetValue<bool>(); set => SetValue(value); }
         public float OneDirectionDistance { get => GetValue<float>(); set => SetValue(value); }
@@ -386,11 +385,22 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         public string ValueAsInt { get => GetValue<string>(); set => SetValue(value); }
     }
 
-    public class ScreenBackgroundBrushWidget : Widget
+    public class ScreenBackgroundBrushWidget : BrushWidget
     {
         public ScreenBackgroundBrushWidget(UIContext context) : base(context)
         {
         }
+
+        public bool AnimEnabled { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsFullscreenImageEnabled { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsParticleVisible { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsSmokeVisible { get => GetValue<bool>(); set => SetValue(value); }
+        public float ParticleSpeedModifier { get => GetValue<float>(); set => SetValue(value); }
+        public Widget ParticleWidget1 { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget ParticleWidget2 { get => GetValue<Widget>(); set => SetValue(value); }
+        public float SmokeSpeedModifier { get => GetValue<float>(); set => SetValue(value); }
+        public Widget SmokeWidget1 { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget SmokeWidget2 { get => GetValue<Widget>(); set => SetValue(value); }
     }
 
     public class SettlementStatTextWidget : TextWidget

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaleWorlds.GauntletUI.Data;
 using TaleWorlds.Core.ViewModelCollection.Information;
 using TaleWorlds.Library;
-using SandBox.ViewModelCollection.Input;
+using TaleWorlds.CampaignSystem.ViewModelCollection.Input;
 using SandBox.ViewModelCollection.SaveLoad;
 using TaleWorlds.GauntletUI;
 using TaleWorlds.GauntletUI.BaseTypes;
