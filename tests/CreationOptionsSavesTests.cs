@@ -10,6 +10,7 @@ using TaleWorlds.Core.ViewModelCollection.Generic;
 using TaleWorlds.Core.ViewModelCollection.Information;
 using TaleWorlds.Core.ViewModelCollection.Selector;
 using TaleWorlds.GauntletUI.BaseTypes;
+using TaleWorlds.GauntletUI.Data;
 using TaleWorlds.Library;
 using TaleWorlds.MountAndBlade.GauntletUI.Widgets.Options;
 using Xunit;
@@ -98,7 +99,7 @@ namespace SandBox.Tests
             Assert.Equal(new[] { "ExecuteRandomizeName" }, vm.ExecutedCommands);
             Widget rows = list.GetChild(3);
             Assert.Equal(new[] { false, false, true }, Enumerable.Range(0, rows.ChildCount).Select(i => rows.GetChild(i) is CharacterCreationReviewStage__TaleWorlds_CampaignSystem_ViewModelCollection_CharacterCreation_CharacterCreationReviewStageVM_Dependency_2_LastItemTemplate));
-            Assert.Equal(vm.ReviewList, Enumerable.Range(0, rows.ChildCount).Select(i => rows.GetChild(i).GetComponent<TaleWorlds.GauntletUI.Data.GeneratedWidgetData>().Data));
+            Assert.Equal(vm.ReviewList, Enumerable.Range(0, rows.ChildCount).Select(i => rows.GetChild(i).GetComponent<GeneratedWidgetData>().Data));
         }
 
         [Fact]
