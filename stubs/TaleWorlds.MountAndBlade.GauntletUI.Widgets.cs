@@ -322,13 +322,12 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         public Widget ToTarget { get => GetValue<Widget>(); set => SetValue(value); }
     }
 
-    public class ParallaxItemBrushWidget : Widget
+    public class ParallaxItemBrushWidget : BrushWidget
     {
         public ParallaxItemBrushWidget(UIContext context) : base(context)
         {
         }
 
-        public Brush Brush { get => GetValue<Brush>(); set => SetValue(value); }
         public global::TaleWorlds.MountAndBlade.GauntletUI.Widgets.ParallaxItemBrushWidget.ParallaxMovementDirection InitialDirection { get => GetValue<global::TaleWorlds.MountAndBlade.GauntletUI.Widgets.ParallaxItemBrushWidget.ParallaxMovementDirection>(); set => SetValue(value); }
         public bool IsEaseInOutEnabled { get => GetValue<bool>(); set => SetValue(value); }
         public float OneDirectionDistance { get => GetValue<float>(); set => SetValue(value); }
