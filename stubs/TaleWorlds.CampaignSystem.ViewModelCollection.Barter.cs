@@ -54,8 +54,6 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Barter
         public string FiefLbl { get => _fiefLbl; set => SetField(ref _fiefLbl, value); }
         private bool _isOfferDisabled;
         public bool IsOfferDisabled { get => _isOfferDisabled; set => SetField(ref _isOfferDisabled, value); }
-        private string _itemLbl;
-        public string ItemLbl { get => _itemLbl; set => SetField(ref _itemLbl, value); }
         private MBBindingList<BarterItemVM> _leftDiplomaticList;
         public MBBindingList<BarterItemVM> LeftDiplomaticList { get => _leftDiplomaticList; set => SetField(ref _leftDiplomaticList, value); }
         private MBBindingList<BarterItemVM> _leftFiefList;
@@ -78,8 +76,6 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Barter
         public MBBindingList<BarterItemVM> LeftPrisonerList { get => _leftPrisonerList; set => SetField(ref _leftPrisonerList, value); }
         private string _offerLbl;
         public string OfferLbl { get => _offerLbl; set => SetField(ref _offerLbl, value); }
-        private string _otherLbl;
-        public string OtherLbl { get => _otherLbl; set => SetField(ref _otherLbl, value); }
         private string _prisonerLbl;
         public string PrisonerLbl { get => _prisonerLbl; set => SetField(ref _prisonerLbl, value); }
         private InputKeyItemVM _resetInputKey;
@@ -111,12 +107,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Barter
         public void ExecuteOffer() => Record();
         public void ExecuteReset() => Record();
         public void ExecuteTransferAllLeftFief() => Record();
-        public void ExecuteTransferAllLeftItem() => Record();
-        public void ExecuteTransferAllLeftOther() => Record();
         public void ExecuteTransferAllLeftPrisoner() => Record();
         public void ExecuteTransferAllRightFief() => Record();
-        public void ExecuteTransferAllRightItem() => Record();
-        public void ExecuteTransferAllRightOther() => Record();
         public void ExecuteTransferAllRightPrisoner() => Record();
     }
 }
