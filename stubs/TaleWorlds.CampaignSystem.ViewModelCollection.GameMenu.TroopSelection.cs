@@ -8,17 +8,23 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.GameMenu.TroopSelection
 {
     public class GameMenuTroopSelectionVM : ViewModel
     {
+        private string _cancelText;
+        public string CancelText { get => _cancelText; set => SetField(ref _cancelText, value); }
         private string _clearSelectionText;
         public string ClearSelectionText { get => _clearSelectionText; set => SetField(ref _clearSelectionText, value); }
         private string _currentSelectedAmountText;
         public string CurrentSelectedAmountText { get => _currentSelectedAmountText; set => SetField(ref _currentSelectedAmountText, value); }
         private string _currentSelectedAmountTitle;
         public string CurrentSelectedAmountTitle { get => _currentSelectedAmountTitle; set => SetField(ref _currentSelectedAmountTitle, value); }
+        private string _doneText;
+        public string DoneText { get => _doneText; set => SetField(ref _doneText, value); }
         private string _titleText;
         public string TitleText { get => _titleText; set => SetField(ref _titleText, value); }
         private MBBindingList<TroopSelectionItemVM> _troops;
         public MBBindingList<TroopSelectionItemVM> Troops { get => _troops; set => SetField(ref _troops, value); }
+        public void ExecuteCancel() => Record();
         public void ExecuteClearSelection() => Record();
+        public void ExecuteDone() => Record();
     }
 
     public class TroopSelectionItemVM : ViewModel

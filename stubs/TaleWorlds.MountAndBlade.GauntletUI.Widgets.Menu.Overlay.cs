@@ -12,7 +12,12 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Menu.Overlay
         {
         }
 
+        public GridWidget ArmyListGridWidget { get => GetValue<GridWidget>(); set => SetValue(value); }
+        public ButtonWidget ExtendButton { get => GetValue<ButtonWidget>(); set => SetValue(value); }
         public bool IsInfoBarExtended { get => GetValue<bool>(); set => SetValue(value); }
+        public Widget Overlay { get => GetValue<Widget>(); set => SetValue(value); }
+        public ContainerPageControlWidget PageControlWidget { get => GetValue<ContainerPageControlWidget>(); set => SetValue(value); }
+        public OverlayPopupWidget PopupWidget { get => GetValue<OverlayPopupWidget>(); set => SetValue(value); }
     }
 
     public class GameMenuPartyItemButtonWidget : Widget
