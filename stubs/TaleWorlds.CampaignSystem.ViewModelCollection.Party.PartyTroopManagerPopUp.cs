@@ -40,6 +40,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Party.PartyTroopManagerP
         public string AvatarText { get => _avatarText; set => SetField(ref _avatarText, value); }
         private string _countText;
         public string CountText { get => _countText; set => SetField(ref _countText, value); }
+        private string _doneText;
+        public string DoneText { get => _doneText; set => SetField(ref _doneText, value); }
         private string _goldChangeText;
         public string GoldChangeText { get => _goldChangeText; set => SetField(ref _goldChangeText, value); }
         private string _horseChangeText;
@@ -59,6 +61,7 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Party.PartyTroopManagerP
         private MBBindingList<PartyTroopManagerItemVM> _troops;
         public MBBindingList<PartyTroopManagerItemVM> Troops { get => _troops; set => SetField(ref _troops, value); }
         public void ExecuteCancel() => Record();
+        public void ExecuteDone() => Record();
     }
 
     public class PartyUpgradeTroopVM : PartyTroopManagerVM

@@ -4,6 +4,7 @@ using TaleWorlds.GauntletUI;
 using TaleWorlds.GauntletUI.BaseTypes;
 using TaleWorlds.Library;
 using TaleWorlds.MountAndBlade.GauntletUI.Widgets;
+using TaleWorlds.MountAndBlade.GauntletUI.Widgets.InputKeys;
 using TaleWorlds.MountAndBlade.GauntletUI.Widgets.Inventory;
 
 namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Party
@@ -56,9 +57,21 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Party
         {
         }
 
+        public Widget DismissAllPrisonersInputKeyVisualParent { get => GetValue<Widget>(); set => SetValue(value); }
         public bool IsOtherTroopWarningEnabled { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsPrisonerWarningEnabled { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsTroopWarningEnabled { get => GetValue<bool>(); set => SetValue(value); }
+        public ListPanel MainMemberList { get => GetValue<ListPanel>(); set => SetValue(value); }
+        public ListPanel MainPrisonerList { get => GetValue<ListPanel>(); set => SetValue(value); }
+        public AutoScrollablePanelWidget MainScrollPanel { get => GetValue<AutoScrollablePanelWidget>(); set => SetValue(value); }
+        public ListPanel OtherMemberList { get => GetValue<ListPanel>(); set => SetValue(value); }
+        public ListPanel OtherPrisonerList { get => GetValue<ListPanel>(); set => SetValue(value); }
+        public AutoScrollablePanelWidget OtherScrollPanel { get => GetValue<AutoScrollablePanelWidget>(); set => SetValue(value); }
+        public TextWidget OtherTroopLabel { get => GetValue<TextWidget>(); set => SetValue(value); }
+        public TextWidget PrisonerLabel { get => GetValue<TextWidget>(); set => SetValue(value); }
+        public Widget TakeAllPrisonersInputKeyVisualParent { get => GetValue<Widget>(); set => SetValue(value); }
+        public InputKeyVisualWidget TransferInputKeyVisual { get => GetValue<InputKeyVisualWidget>(); set => SetValue(value); }
+        public TextWidget TroopLabel { get => GetValue<TextWidget>(); set => SetValue(value); }
     }
 
     public class PartyTroopManagementItemButtonWidget : Widget
@@ -67,6 +80,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Party
         {
         }
 
+        public Brush Brush { get => GetValue<Brush>(); set => SetValue(value); }
         public bool IsFocusItem { get => GetValue<bool>(); set => SetValue(value); }
     }
 
