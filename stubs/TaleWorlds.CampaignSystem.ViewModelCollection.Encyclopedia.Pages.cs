@@ -46,6 +46,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Encyclopedia.Pages
         public string LeaderText { get => _leaderText; set => SetField(ref _leaderText, value); }
         private MBBindingList<HeroVM> _members;
         public MBBindingList<HeroVM> Members { get => _members; set => SetField(ref _members, value); }
+        private string _membersText;
+        public string MembersText { get => _membersText; set => SetField(ref _membersText, value); }
         private string _nameText;
         public string NameText { get => _nameText; set => SetField(ref _nameText, value); }
         private EncyclopediaFactionVM _parentKingdom;
@@ -120,10 +122,14 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Encyclopedia.Pages
     {
         private MBBindingList<HeroVM> _allies;
         public MBBindingList<HeroVM> Allies { get => _allies; set => SetField(ref _allies, value); }
+        private string _alliesText;
+        public string AlliesText { get => _alliesText; set => SetField(ref _alliesText, value); }
         private string _clanText;
         public string ClanText { get => _clanText; set => SetField(ref _clanText, value); }
         private MBBindingList<HeroVM> _enemies;
         public MBBindingList<HeroVM> Enemies { get => _enemies; set => SetField(ref _enemies, value); }
+        private string _enemiesText;
+        public string EnemiesText { get => _enemiesText; set => SetField(ref _enemiesText, value); }
         private EncyclopediaFactionVM _faction;
         public EncyclopediaFactionVM Faction { get => _faction; set => SetField(ref _faction, value); }
         private MBBindingList<EncyclopediaFamilyMemberVM> _family;
@@ -234,6 +240,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Encyclopedia.Pages
         public string SettlementName { get => _settlementName; set => SetField(ref _settlementName, value); }
         private MBBindingList<EncyclopediaSettlementVM> _settlements;
         public MBBindingList<EncyclopediaSettlementVM> Settlements { get => _settlements; set => SetField(ref _settlements, value); }
+        private string _settlementsText;
+        public string SettlementsText { get => _settlementsText; set => SetField(ref _settlementsText, value); }
         private string _trackText;
         public string TrackText { get => _trackText; set => SetField(ref _trackText, value); }
         private BasicTooltipViewModel _wallsHint;

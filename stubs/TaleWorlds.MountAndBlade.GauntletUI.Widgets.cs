@@ -162,7 +162,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         public ButtonWidget SecondListButton { get => GetValue<ButtonWidget>(); set => SetValue(value); }
     }
 
-    public class EquipmentTypeVisualBrushWidget : Widget
+    public class EquipmentTypeVisualBrushWidget : BrushWidget
     {
         public EquipmentTypeVisualBrushWidget(UIContext context) : base(context)
         {

@@ -58,12 +58,12 @@ public void OnList_datasource_Root_HistoryChanged( object sender, TaleWorlds.Lib
                         itemWidget.SetDataSource(bindingData0);
     break;
     // Split removal: this step only lets the entry widget detach while it and its data are still
-    // in place; the widget is unbound and removed later, on ItemRemoved.
-    case TaleWorlds.Library.ListChangedType.ItemBeforeRemoved:
+    // in place; the widget is unbound and removed later, on ItemDeleted.
+    case TaleWorlds.Library.ListChangedType.ItemBeforeDeleted:
                         TaleWorlds.GauntletUI.BaseTypes.Widget child3 = _widget_0_0_3_0_0_1_0.GetChild(e.NewIndex);
                         ((EncyclopediaSettlementPage__TaleWorlds_CampaignSystem_ViewModelCollection_Encyclopedia_Pages_EncyclopediaSettlementPageVM_Dependency_3_ItemTemplate) (object) child3).OnBeforeRemovedChild(child3);
     break;
-    case TaleWorlds.Library.ListChangedType.ItemRemoved:
+    case TaleWorlds.Library.ListChangedType.ItemDeleted:
                         // For removals e.NewIndex carries the index of the removed item, which is
                         // also the position of its widget because the children mirror the list
                         // order.
