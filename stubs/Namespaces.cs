@@ -1513,6 +1513,13 @@ namespace TaleWorlds.MountAndBlade.ViewModelCollection.SiegeEngines
     }
 }
 
+namespace TaleWorlds.MountAndBlade.ViewModelCollection.Tableau
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
 namespace TaleWorlds.MountAndBlade.ViewModelCollection.Tableaus.SceneNotification
 {
     internal static class NamespaceMarker

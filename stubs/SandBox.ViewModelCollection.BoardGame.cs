@@ -1,5 +1,6 @@
 // Stand-in for the host game's SandBox.ViewModelCollection.BoardGame: only the types and members this
 // project's code uses, written from its callers. It is not the real game and runs no game logic.
+using TaleWorlds.CampaignSystem.ViewModelCollection.Input;
 using TaleWorlds.Library;
 
 namespace SandBox.ViewModelCollection.BoardGame
@@ -38,6 +39,8 @@ namespace SandBox.ViewModelCollection.BoardGame
         public BoardGameInstructionsVM Instructions { get => _instructions; set => SetField(ref _instructions, value); }
         private bool _isGameUsingDice;
         public bool IsGameUsingDice { get => _isGameUsingDice; set => SetField(ref _isGameUsingDice, value); }
+        private InputKeyItemVM _rollDiceKey;
+        public InputKeyItemVM RollDiceKey { get => _rollDiceKey; set => SetField(ref _rollDiceKey, value); }
         private string _rollDiceText;
         public string RollDiceText { get => _rollDiceText; set => SetField(ref _rollDiceText, value); }
         private string _turnOwnerText;

@@ -1,6 +1,9 @@
 // Stand-in for the host game's SandBox.ViewModelCollection.Tournament: only the types and members this
 // project's code uses, written from its callers. It is not the real game and runs no game logic.
+using SandBox.ViewModelCollection;
 using TaleWorlds.Core;
+using TaleWorlds.Core.ViewModelCollection;
+using TaleWorlds.Core.ViewModelCollection.Information;
 using TaleWorlds.Library;
 
 namespace SandBox.ViewModelCollection.Tournament
@@ -23,6 +26,8 @@ namespace SandBox.ViewModelCollection.Tournament
 
     public class TournamentParticipantVM : ViewModel
     {
+        private CharacterViewModel _character;
+        public CharacterViewModel Character { get => _character; set => SetField(ref _character, value); }
         private bool _isDead;
         public bool IsDead { get => _isDead; set => SetField(ref _isDead, value); }
         private bool _isInitialized;
@@ -88,5 +93,89 @@ namespace SandBox.ViewModelCollection.Tournament
 
     public class TournamentVM : ViewModel
     {
+        private string _acceptText;
+        public string AcceptText { get => _acceptText; set => SetField(ref _acceptText, value); }
+        private MBBindingList<TournamentRewardVM> _battleRewards;
+        public MBBindingList<TournamentRewardVM> BattleRewards { get => _battleRewards; set => SetField(ref _battleRewards, value); }
+        private string _betDescriptionText;
+        public string BetDescriptionText { get => _betDescriptionText; set => SetField(ref _betDescriptionText, value); }
+        private string _betOddsText;
+        public string BetOddsText { get => _betOddsText; set => SetField(ref _betOddsText, value); }
+        private string _betText;
+        public string BetText { get => _betText; set => SetField(ref _betText, value); }
+        private string _betTitleText;
+        public string BetTitleText { get => _betTitleText; set => SetField(ref _betTitleText, value); }
+        private string _bettedDenarsText;
+        public string BettedDenarsText { get => _bettedDenarsText; set => SetField(ref _bettedDenarsText, value); }
+        private bool _canPlayerJoin;
+        public bool CanPlayerJoin { get => _canPlayerJoin; set => SetField(ref _canPlayerJoin, value); }
+        private string _cancelText;
+        public string CancelText { get => _cancelText; set => SetField(ref _cancelText, value); }
+        private TournamentMatchVM _currentMatch;
+        public TournamentMatchVM CurrentMatch { get => _currentMatch; set => SetField(ref _currentMatch, value); }
+        private string _currentWagerText;
+        public string CurrentWagerText { get => _currentWagerText; set => SetField(ref _currentWagerText, value); }
+        private int _expectedBetDenars;
+        public int ExpectedBetDenars { get => _expectedBetDenars; set => SetField(ref _expectedBetDenars, value); }
+        private bool _hasPrizeItem;
+        public bool HasPrizeItem { get => _hasPrizeItem; set => SetField(ref _hasPrizeItem, value); }
+        private bool _isBetButtonEnabled;
+        public bool IsBetButtonEnabled { get => _isBetButtonEnabled; set => SetField(ref _isBetButtonEnabled, value); }
+        private bool _isCurrentMatchActive;
+        public bool IsCurrentMatchActive { get => _isCurrentMatchActive; set => SetField(ref _isCurrentMatchActive, value); }
+        private bool _isOver;
+        public bool IsOver { get => _isOver; set => SetField(ref _isOver, value); }
+        private bool _isTournamentIncomplete;
+        public bool IsTournamentIncomplete { get => _isTournamentIncomplete; set => SetField(ref _isTournamentIncomplete, value); }
+        private bool _isWinnerHero;
+        public bool IsWinnerHero { get => _isWinnerHero; set => SetField(ref _isWinnerHero, value); }
+        private string _joinTournamentText;
+        public string JoinTournamentText { get => _joinTournamentText; set => SetField(ref _joinTournamentText, value); }
+        private string _leaveText;
+        public string LeaveText { get => _leaveText; set => SetField(ref _leaveText, value); }
+        private int _maximumBetValue;
+        public int MaximumBetValue { get => _maximumBetValue; set => SetField(ref _maximumBetValue, value); }
+        private string _overallExpectedDenarsText;
+        public string OverallExpectedDenarsText { get => _overallExpectedDenarsText; set => SetField(ref _overallExpectedDenarsText, value); }
+        private string _prizeItemName;
+        public string PrizeItemName { get => _prizeItemName; set => SetField(ref _prizeItemName, value); }
+        private ImageIdentifierVM _prizeVisual;
+        public ImageIdentifierVM PrizeVisual { get => _prizeVisual; set => SetField(ref _prizeVisual, value); }
+        private TournamentRoundVM _round1;
+        public TournamentRoundVM Round1 { get => _round1; set => SetField(ref _round1, value); }
+        private TournamentRoundVM _round2;
+        public TournamentRoundVM Round2 { get => _round2; set => SetField(ref _round2, value); }
+        private TournamentRoundVM _round3;
+        public TournamentRoundVM Round3 { get => _round3; set => SetField(ref _round3, value); }
+        private TournamentRoundVM _round4;
+        public TournamentRoundVM Round4 { get => _round4; set => SetField(ref _round4, value); }
+        private HintViewModel _skipAllRoundsHint;
+        public HintViewModel SkipAllRoundsHint { get => _skipAllRoundsHint; set => SetField(ref _skipAllRoundsHint, value); }
+        private string _skipRoundText;
+        public string SkipRoundText { get => _skipRoundText; set => SetField(ref _skipRoundText, value); }
+        private string _totalDenarsText;
+        public string TotalDenarsText { get => _totalDenarsText; set => SetField(ref _totalDenarsText, value); }
+        private string _tournamentPrizeText;
+        public string TournamentPrizeText { get => _tournamentPrizeText; set => SetField(ref _tournamentPrizeText, value); }
+        private string _tournamentTitle;
+        public string TournamentTitle { get => _tournamentTitle; set => SetField(ref _tournamentTitle, value); }
+        private TournamentParticipantVM _tournamentWinner;
+        public TournamentParticipantVM TournamentWinner { get => _tournamentWinner; set => SetField(ref _tournamentWinner, value); }
+        private int _wageredDenars;
+        public int WageredDenars { get => _wageredDenars; set => SetField(ref _wageredDenars, value); }
+        private string _watchRoundText;
+        public string WatchRoundText { get => _watchRoundText; set => SetField(ref _watchRoundText, value); }
+        private ImageIdentifierVM _winnerBanner;
+        public ImageIdentifierVM WinnerBanner { get => _winnerBanner; set => SetField(ref _winnerBanner, value); }
+        private string _winnerIntro;
+        public string WinnerIntro { get => _winnerIntro; set => SetField(ref _winnerIntro, value); }
+        public void ExecuteBet() => Record();
+        public void ExecuteHidePrizeItemTooltip() => Record();
+        public void ExecuteJoinTournament() => Record();
+        public void ExecuteLeave() => Record();
+        public void ExecuteShowPrizeItemTooltip() => Record();
+        public void ExecuteSkipAllRounds() => Record();
+        public void ExecuteSkipRound() => Record();
+        public void ExecuteWatchRound() => Record();
     }
 }

@@ -10,5 +10,7 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Input
         public bool IsVisible { get => _isVisible; set => SetField(ref _isVisible, value); }
         private string _keyID;
         public string KeyID { get => _keyID; set => SetField(ref _keyID, value); }
+        private string _keyName;
+        public string KeyName { get => _keyName; set => SetField(ref _keyName, value); }
     }
 }

@@ -45,6 +45,7 @@ namespace TaleWorlds.GauntletUI
     {
         public string Name { get; set; }
         
+        public float AlphaFactor { get; set; }
         public Color Color { get; set; }
         public float ColorFactor { get; set; }
         public Color FontColor { get; set; }
@@ -52,6 +53,8 @@ namespace TaleWorlds.GauntletUI
         public float GlobalAlphaFactor { get; set; }
         public float HueFactor { get; set; }
         public float SaturationFactor { get; set; }
+        public Sprite Sprite { get; set; }
+        public float TextAlphaFactor { get; set; }
         public TextHorizontalAlignment TextHorizontalAlignment { get; set; }
         public TextVerticalAlignment TextVerticalAlignment { get; set; }
         public bool VerticalFlip { get; set; }

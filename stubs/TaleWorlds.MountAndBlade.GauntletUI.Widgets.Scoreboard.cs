@@ -45,7 +45,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Scoreboard
         public int BattleResult { get => GetValue<int>(); set => SetValue(value); }
         public ScoreboardBattleRewardsWidget BattleRewardsWidget { get => GetValue<ScoreboardBattleRewardsWidget>(); set => SetValue(value); }
         public Widget ControlButtonsPanel { get => GetValue<Widget>(); set => SetValue(value); }
-        public ButtonWidget FastForwardWidget { get => GetValue<ButtonWidget>(); set => SetValue(value); }
+        public Widget FastForwardWidget { get => GetValue<Widget>(); set => SetValue(value); }
         public DelayedStateChanger FlagsDefeat { get => GetValue<DelayedStateChanger>(); set => SetValue(value); }
         public DelayedStateChanger FlagsRetreat { get => GetValue<DelayedStateChanger>(); set => SetValue(value); }
         public DelayedStateChanger FlagsSuccess { get => GetValue<DelayedStateChanger>(); set => SetValue(value); }
@@ -55,6 +55,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Scoreboard
         public bool IsOver { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsSimulation { get => GetValue<bool>(); set => SetValue(value); }
         public ButtonWidget QuitButton { get => GetValue<ButtonWidget>(); set => SetValue(value); }
+        public ScrollablePanel ScrollablePanel { get => GetValue<ScrollablePanel>(); set => SetValue(value); }
         public Widget ScrollGradient { get => GetValue<Widget>(); set => SetValue(value); }
         public DelayedStateChanger ShieldStateChanger { get => GetValue<DelayedStateChanger>(); set => SetValue(value); }
         public Widget ShowMouseIconWidget { get => GetValue<Widget>(); set => SetValue(value); }

@@ -39,6 +39,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Tournament
 
         public DelayedStateChanger CharacterContainer { get => GetValue<DelayedStateChanger>(); set => SetValue(value); }
         public DelayedStateChanger FlagsSuccess { get => GetValue<DelayedStateChanger>(); set => SetValue(value); }
+        public bool IsOver { get => GetValue<bool>(); set => SetValue(value); }
         public DelayedStateChanger RewardsContainer { get => GetValue<DelayedStateChanger>(); set => SetValue(value); }
         public ScoreboardBattleRewardsWidget ScoreboardBattleRewardsWidget { get => GetValue<ScoreboardBattleRewardsWidget>(); set => SetValue(value); }
         public DelayedStateChanger ShieldStateChanger { get => GetValue<DelayedStateChanger>(); set => SetValue(value); }

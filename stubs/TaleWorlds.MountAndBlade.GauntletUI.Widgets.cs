@@ -383,7 +383,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         }
 
         public bool ShowZero { get => GetValue<bool>(); set => SetValue(value); }
-        public string ValueAsInt { get => GetValue<string>(); set => SetValue(value); }
+        public int ValueAsInt { get => GetValue<int>(); set => SetValue(value); }
     }
 
     public class ScreenBackgroundBrushWidget : Widget

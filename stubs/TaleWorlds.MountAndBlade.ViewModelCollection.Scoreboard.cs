@@ -1,5 +1,6 @@
 // Stand-in for the host game's TaleWorlds.MountAndBlade.ViewModelCollection.Scoreboard: only the types and members this
 // project's code uses, written from its callers. It is not the real game and runs no game logic.
+using TaleWorlds.CampaignSystem.ViewModelCollection.Input;
 using TaleWorlds.Core;
 using TaleWorlds.Core.ViewModelCollection;
 using TaleWorlds.Core.ViewModelCollection.Information;
@@ -24,6 +25,14 @@ namespace TaleWorlds.MountAndBlade.ViewModelCollection.Scoreboard
         public int BattleResultIndex { get => _battleResultIndex; set => SetField(ref _battleResultIndex, value); }
         private MBBindingList<BattleResultVM> _battleResults;
         public MBBindingList<BattleResultVM> BattleResults { get => _battleResults; set => SetField(ref _battleResults, value); }
+        private InputKeyItemVM _doneInputKey;
+        public InputKeyItemVM DoneInputKey { get => _doneInputKey; set => SetField(ref _doneInputKey, value); }
+        private InputKeyItemVM _fastForwardKey;
+        public InputKeyItemVM FastForwardKey { get => _fastForwardKey; set => SetField(ref _fastForwardKey, value); }
+        private InputKeyItemVM _showMouseKey;
+        public InputKeyItemVM ShowMouseKey { get => _showMouseKey; set => SetField(ref _showMouseKey, value); }
+        private InputKeyItemVM _showScoreboardKey;
+        public InputKeyItemVM ShowScoreboardKey { get => _showScoreboardKey; set => SetField(ref _showScoreboardKey, value); }
         private HintViewModel _deadHint;
         public HintViewModel DeadHint { get => _deadHint; set => SetField(ref _deadHint, value); }
         private SPScoreboardSideVM _defenders;
@@ -78,6 +87,8 @@ namespace TaleWorlds.MountAndBlade.ViewModelCollection.Scoreboard
         public ImageIdentifierVM BannerVisual { get => _bannerVisual; set => SetField(ref _bannerVisual, value); }
         private ImageIdentifierVM _bannerVisualSmall;
         public ImageIdentifierVM BannerVisualSmall { get => _bannerVisualSmall; set => SetField(ref _bannerVisualSmall, value); }
+        private MBBindingList<SPScoreboardPartyVM> _parties;
+        public MBBindingList<SPScoreboardPartyVM> Parties { get => _parties; set => SetField(ref _parties, value); }
         private SPScoreboardStatsVM _score;
         public SPScoreboardStatsVM Score { get => _score; set => SetField(ref _score, value); }
         private SPScoreboardSortControllerVM _sortController;
@@ -124,24 +135,24 @@ namespace TaleWorlds.MountAndBlade.ViewModelCollection.Scoreboard
 
     public class SPScoreboardStatsVM : ViewModel
     {
-        private string _dead;
-        public string Dead { get => _dead; set => SetField(ref _dead, value); }
+        private int _dead;
+        public int Dead { get => _dead; set => SetField(ref _dead, value); }
         private bool _isMainHero;
         public bool IsMainHero { get => _isMainHero; set => SetField(ref _isMainHero, value); }
         private bool _isMainParty;
         public bool IsMainParty { get => _isMainParty; set => SetField(ref _isMainParty, value); }
-        private string _kill;
-        public string Kill { get => _kill; set => SetField(ref _kill, value); }
+        private int _kill;
+        public int Kill { get => _kill; set => SetField(ref _kill, value); }
         private string _nameText;
         public string NameText { get => _nameText; set => SetField(ref _nameText, value); }
-        private string _readyToUpgrade;
-        public string ReadyToUpgrade { get => _readyToUpgrade; set => SetField(ref _readyToUpgrade, value); }
-        private string _remaining;
-        public string Remaining { get => _remaining; set => SetField(ref _remaining, value); }
-        private string _routed;
-        public string Routed { get => _routed; set => SetField(ref _routed, value); }
-        private string _wounded;
-        public string Wounded { get => _wounded; set => SetField(ref _wounded, value); }
+        private int _readyToUpgrade;
+        public int ReadyToUpgrade { get => _readyToUpgrade; set => SetField(ref _readyToUpgrade, value); }
+        private int _remaining;
+        public int Remaining { get => _remaining; set => SetField(ref _remaining, value); }
+        private int _routed;
+        public int Routed { get => _routed; set => SetField(ref _routed, value); }
+        private int _wounded;
+        public int Wounded { get => _wounded; set => SetField(ref _wounded, value); }
     }
 
     public class SPScoreboardUnitVM : ViewModel

@@ -216,7 +216,7 @@ public partial class SPScoreboard__SandBox_ViewModelCollection_SPScoreboardVM : 
                     GeneratedWidgetData newData = new GeneratedWidgetData(widget);
                     BattleResultVM newVar = this._datasource_Root_BattleResults[i];
                     newData.Data = (object)newVar;
-                    ((Widget)widget).AddComponent((TaleWorlds.GauntletUI.WidgetComponent)newData);
+                    ((Widget)widget).AddComponent((TaleWorlds.GauntletUI.BaseTypes.WidgetComponent)newData);
                     ((Widget)this._widget_2_0_2_1_0_0_0_0_0_0_3_0).AddChildAtIndex((Widget)widget, i);
                     // The item's widgets are created, given ids and attributes before its data
                     // source is set, so the bindings made by SetDataSource find widgets that

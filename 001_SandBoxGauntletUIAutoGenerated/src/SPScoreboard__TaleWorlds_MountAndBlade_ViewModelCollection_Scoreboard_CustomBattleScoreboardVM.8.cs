@@ -1,7 +1,7 @@
 using TaleWorlds.Library;
 using TaleWorlds.GauntletUI;
 using TaleWorlds.GauntletUI.Data;
-using TaleWorlds.MountAndBlade.ViewModelCollection.Input;
+using TaleWorlds.CampaignSystem.ViewModelCollection.Input;
 using TaleWorlds.MountAndBlade.ViewModelCollection.Scoreboard;
 using TaleWorlds.MountAndBlade.GauntletUI.Widgets.Scoreboard;
 

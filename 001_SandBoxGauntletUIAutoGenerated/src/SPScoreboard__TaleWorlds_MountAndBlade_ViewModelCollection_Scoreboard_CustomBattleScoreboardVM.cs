@@ -3,7 +3,7 @@ using TaleWorlds.GauntletUI.Data;
 using TaleWorlds.GauntletUI.BaseTypes;
 using TaleWorlds.GauntletUI.PrefabSystem;
 using TaleWorlds.Library;
-using TaleWorlds.MountAndBlade.ViewModelCollection.Input;
+using TaleWorlds.CampaignSystem.ViewModelCollection.Input;
 using TaleWorlds.Core.ViewModelCollection;
 using TaleWorlds.MountAndBlade.ViewModelCollection.Scoreboard;
 using TaleWorlds.Core;
