@@ -1,6 +1,5 @@
 // Stand-in for the host game's SandBox.ViewModelCollection.Tournament: only the types and members this
 // project's code uses, written from its callers. It is not the real game and runs no game logic.
-using SandBox.ViewModelCollection;
 using TaleWorlds.Core;
 using TaleWorlds.Core.ViewModelCollection;
 using TaleWorlds.Core.ViewModelCollection.Information;

@@ -25,18 +25,14 @@ namespace TaleWorlds.MountAndBlade.ViewModelCollection.Scoreboard
         public int BattleResultIndex { get => _battleResultIndex; set => SetField(ref _battleResultIndex, value); }
         private MBBindingList<BattleResultVM> _battleResults;
         public MBBindingList<BattleResultVM> BattleResults { get => _battleResults; set => SetField(ref _battleResults, value); }
-        private InputKeyItemVM _doneInputKey;
-        public InputKeyItemVM DoneInputKey { get => _doneInputKey; set => SetField(ref _doneInputKey, value); }
-        private InputKeyItemVM _fastForwardKey;
-        public InputKeyItemVM FastForwardKey { get => _fastForwardKey; set => SetField(ref _fastForwardKey, value); }
-        private InputKeyItemVM _showMouseKey;
-        public InputKeyItemVM ShowMouseKey { get => _showMouseKey; set => SetField(ref _showMouseKey, value); }
-        private InputKeyItemVM _showScoreboardKey;
-        public InputKeyItemVM ShowScoreboardKey { get => _showScoreboardKey; set => SetField(ref _showScoreboardKey, value); }
         private HintViewModel _deadHint;
         public HintViewModel DeadHint { get => _deadHint; set => SetField(ref _deadHint, value); }
         private SPScoreboardSideVM _defenders;
         public SPScoreboardSideVM Defenders { get => _defenders; set => SetField(ref _defenders, value); }
+        private InputKeyItemVM _doneInputKey;
+        public InputKeyItemVM DoneInputKey { get => _doneInputKey; set => SetField(ref _doneInputKey, value); }
+        private InputKeyItemVM _fastForwardKey;
+        public InputKeyItemVM FastForwardKey { get => _fastForwardKey; set => SetField(ref _fastForwardKey, value); }
         private string _fastForwardText;
         public string FastForwardText { get => _fastForwardText; set => SetField(ref _fastForwardText, value); }
         private bool _isFastForwarding;
@@ -63,8 +59,12 @@ namespace TaleWorlds.MountAndBlade.ViewModelCollection.Scoreboard
         public HintViewModel RemainingHint { get => _remainingHint; set => SetField(ref _remainingHint, value); }
         private HintViewModel _routedHint;
         public HintViewModel RoutedHint { get => _routedHint; set => SetField(ref _routedHint, value); }
+        private InputKeyItemVM _showMouseKey;
+        public InputKeyItemVM ShowMouseKey { get => _showMouseKey; set => SetField(ref _showMouseKey, value); }
         private bool _showScoreboard;
         public bool ShowScoreboard { get => _showScoreboard; set => SetField(ref _showScoreboard, value); }
+        private InputKeyItemVM _showScoreboardKey;
+        public InputKeyItemVM ShowScoreboardKey { get => _showScoreboardKey; set => SetField(ref _showScoreboardKey, value); }
         private string _showScoreboardText;
         public string ShowScoreboardText { get => _showScoreboardText; set => SetField(ref _showScoreboardText, value); }
         private HintViewModel _upgradeHint;
