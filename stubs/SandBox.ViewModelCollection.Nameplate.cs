@@ -1,6 +1,7 @@
 // Stand-in for the host game's SandBox.ViewModelCollection.Nameplate: only the types and members this
 // project's code uses, written from its callers. It is not the real game and runs no game logic.
 using SandBox.ViewModelCollection.Nameplate.NameplateNotifications.SettlementNotificationTypes;
+using TaleWorlds.CampaignSystem.ViewModelCollection.Quests;
 using TaleWorlds.Core;
 using TaleWorlds.Library;
 
@@ -60,6 +61,8 @@ namespace SandBox.ViewModelCollection.Nameplate
         public ImageIdentifierVM PartyBanner { get => _partyBanner; set => SetField(ref _partyBanner, value); }
         private string _position;
         public string Position { get => _position; set => SetField(ref _position, value); }
+        private MBBindingList<QuestMarkerVM> _quests;
+        public MBBindingList<QuestMarkerVM> Quests { get => _quests; set => SetField(ref _quests, value); }
         private bool _shouldShowFullName;
         public bool ShouldShowFullName { get => _shouldShowFullName; set => SetField(ref _shouldShowFullName, value); }
         public void ExecuteSetCameraPosition() => Record();
@@ -73,6 +76,8 @@ namespace SandBox.ViewModelCollection.Nameplate
     {
         private MBBindingList<SettlementNameplateEventItemVM> _eventsList;
         public MBBindingList<SettlementNameplateEventItemVM> EventsList { get => _eventsList; set => SetField(ref _eventsList, value); }
+        private MBBindingList<QuestMarkerVM> _trackQuests;
+        public MBBindingList<QuestMarkerVM> TrackQuests { get => _trackQuests; set => SetField(ref _trackQuests, value); }
     }
 
     public class SettlementNameplatePartyMarkerItemVM : ViewModel

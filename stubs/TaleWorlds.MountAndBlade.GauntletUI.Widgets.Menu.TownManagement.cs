@@ -30,11 +30,19 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Menu.TownManagement
         {
         }
 
+        public Widget AddToQueueButtonWidget { get => GetValue<Widget>(); set => SetValue(value); }
         public bool CanBuild { get => GetValue<bool>(); set => SetValue(value); }
         public Widget DevelopmentBackVisualWidget { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget DevelopmentFrontVisualWidget { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget DevelopmentLevelVisualWidget { get => GetValue<Widget>(); set => SetValue(value); }
         public bool IsDaily { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsProgressShown { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsSelectedItem { get => GetValue<bool>(); set => SetValue(value); }
+        public Widget NameTextWidget { get => GetValue<Widget>(); set => SetValue(value); }
         public string Progress { get => GetValue<string>(); set => SetValue(value); }
+        public Widget ProgressClipWidget { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget SelectedBlackOverlayWidget { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget SetAsActiveButtonWidget { get => GetValue<Widget>(); set => SetValue(value); }
     }
 
     public class DevelopmentItemVisualWidget : Widget

@@ -12,6 +12,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Nameplate
         {
         }
 
+        public ListPanel HeadGroupWidget { get => GetValue<ListPanel>(); set => SetValue(value); }
         public string HeadPosition { get => GetValue<string>(); set => SetValue(value); }
         public bool IsArmy { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsBehind { get => GetValue<bool>(); set => SetValue(value); }
@@ -21,7 +22,16 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Nameplate
         public bool IsMainParty { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsPrisoner { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsTargetedByTutorial { get => GetValue<bool>(); set => SetValue(value); }
+        public ButtonWidget MainPartyArrowWidget { get => GetValue<ButtonWidget>(); set => SetValue(value); }
+        public TextWidget NameplateExtraInfoTextWidget { get => GetValue<TextWidget>(); set => SetValue(value); }
+        public TextWidget NameplateFullNameTextWidget { get => GetValue<TextWidget>(); set => SetValue(value); }
+        public ListPanel NameplateLayoutListPanel { get => GetValue<ListPanel>(); set => SetValue(value); }
+        public TextWidget NameplateTextWidget { get => GetValue<TextWidget>(); set => SetValue(value); }
+        public MaskedTextureWidget PartyBannerWidget { get => GetValue<MaskedTextureWidget>(); set => SetValue(value); }
         public bool ShouldShowFullName { get => GetValue<bool>(); set => SetValue(value); }
+        public Widget SpeedIconWidget { get => GetValue<Widget>(); set => SetValue(value); }
+        public TextWidget SpeedTextWidget { get => GetValue<TextWidget>(); set => SetValue(value); }
+        public Widget TrackerFrame { get => GetValue<Widget>(); set => SetValue(value); }
     }
 
     public class SettlementNameplateItemWidget : Widget

@@ -246,6 +246,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         }
 
         public int AutoScrollYOffset { get => GetValue<int>(); set => SetValue(value); }
+        public int StepSize { get => GetValue<int>(); set => SetValue(value); }
     }
 
     public class NavigatableListPanel : ListPanel

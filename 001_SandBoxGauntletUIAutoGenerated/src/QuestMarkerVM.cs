@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using SandBox.ViewModelCollection.Missions.NameMarker;
+using TaleWorlds.CampaignSystem.ViewModelCollection.Quests;
 using TaleWorlds.GauntletUI;
 using TaleWorlds.Library;
 using TaleWorlds.MountAndBlade.GauntletUI.Widgets.Quest;

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 using SandBox.GauntletUI;
-using SandBox.ViewModelCollection.Missions.NameMarker;
+using TaleWorlds.CampaignSystem.ViewModelCollection.Quests;
 using SandBox.ViewModelCollection.Nameplate;
 using SandBox.ViewModelCollection.Nameplate.NameplateNotifications;
 using SandBox.ViewModelCollection.Nameplate.NameplateNotifications.SettlementNotificationTypes;

@@ -13,7 +13,7 @@ using SandBox.ViewModelCollection.Nameplate.NameplateNotifications.QuestNotifica
 using SandBox.ViewModelCollection.Nameplate.NameplateNotifications.HideoutNotification;
 using SandBox.ViewModelCollection.Nameplate.NameplateNotifications.PlayerRenownNotification;
 using SandBox.ViewModelCollection.Nameplate;
-using SandBox.ViewModelCollection.Missions.NameMarker;
+using TaleWorlds.CampaignSystem.ViewModelCollection.Quests;
 using TaleWorlds.Library;
 using SandBox.ViewModelCollection.Nameplate.NameplateNotifications.DefaultNotification;
 using SandBox.ViewModelCollection.Nameplate.NameplateNotifications.PlayerPartyMergedNotification;
