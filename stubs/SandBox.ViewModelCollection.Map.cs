@@ -16,6 +16,8 @@ namespace SandBox.ViewModelCollection.Map
 
     public class MapEventVisualsVM : ViewModel
     {
+        private MBBindingList<MapEventVisualItemVM> _mapEvents;
+        public MBBindingList<MapEventVisualItemVM> MapEvents { get => _mapEvents; set => SetField(ref _mapEvents, value); }
     }
 
     public class MapMobilePartyTrackerVM : ViewModel

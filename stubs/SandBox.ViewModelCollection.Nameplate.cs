@@ -21,6 +21,8 @@ namespace SandBox.ViewModelCollection.Nameplate
 
     public class PartyNameplatesVM : ViewModel
     {
+        private MBBindingList<PartyNameplateVM> _nameplates;
+        public MBBindingList<PartyNameplateVM> Nameplates { get => _nameplates; set => SetField(ref _nameplates, value); }
     }
 
     public class PartyNameplateVM : ViewModel
