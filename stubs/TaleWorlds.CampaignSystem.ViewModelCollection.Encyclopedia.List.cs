@@ -15,6 +15,10 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Encyclopedia.List
 
     public class EncyclopediaListFilterVM : ViewModel
     {
+        private bool _isSelected;
+        public bool IsSelected { get => _isSelected; set => SetField(ref _isSelected, value); }
+        private string _name;
+        public string Name { get => _name; set => SetField(ref _name, value); }
     }
 
     public class EncyclopediaListItemVM : ViewModel

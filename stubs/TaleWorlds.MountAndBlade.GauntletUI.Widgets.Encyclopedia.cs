@@ -26,6 +26,13 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Encyclopedia
         public Widget ItemListWidget { get => GetValue<Widget>(); set => SetValue(value); }
     }
 
+    public class EncyclopediaFilterListItemButtonWidget : ButtonWidget
+    {
+        public EncyclopediaFilterListItemButtonWidget(UIContext context) : base(context)
+        {
+        }
+    }
+
     public class EncyclopediaListItemButtonWidget : Widget
     {
         public EncyclopediaListItemButtonWidget(UIContext context) : base(context)
