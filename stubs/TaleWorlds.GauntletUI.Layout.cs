@@ -4,12 +4,12 @@ namespace TaleWorlds.GauntletUI.Layout
 {
     public enum LayoutMethod
     {
-        VerticalBottomToTop,
-        HorizontalRightToLeft,
         HorizontalLeftToRight,
-        VerticalTopToBottom,
+        HorizontalRightToLeft,
         HorizontalCentered,
-        HorizontalSpaced
+        HorizontalSpaced,
+        VerticalBottomToTop,
+        VerticalTopToBottom
     }
 
     public class StackLayout

@@ -85,8 +85,8 @@ namespace TaleWorlds.GauntletUI
 
     public enum AlignmentAxis
     {
-        Vertical,
-        Horizontal
+        Horizontal,
+        Vertical
     }
 
     public class BrushListPanel : ListPanel
@@ -100,16 +100,16 @@ namespace TaleWorlds.GauntletUI
 
     public enum HorizontalAlignment
     {
-        Center,
         Left,
+        Center,
         Right
     }
 
     public enum SizePolicy
     {
         Fixed,
-        CoverChildren,
         StretchToParent,
+        CoverChildren,
         ChildrenSize
     }
 

@@ -11,8 +11,8 @@ namespace TaleWorlds.TwoDimension
 
     public enum TextVerticalAlignment
     {
-        Center,
         Top,
+        Center,
         Bottom
     }
 }
