@@ -5,6 +5,7 @@ using TaleWorlds.CampaignSystem.ViewModelCollection.ClanManagement.Categories;
 using TaleWorlds.CampaignSystem.ViewModelCollection.Encyclopedia.Items;
 using TaleWorlds.CampaignSystem.ViewModelCollection.Input;
 using TaleWorlds.Core;
+using TaleWorlds.Core.ViewModelCollection;
 using TaleWorlds.Core.ViewModelCollection.Information;
 using TaleWorlds.Core.ViewModelCollection.Selector;
 using TaleWorlds.Library;
@@ -13,6 +14,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.ClanManagement
 {
     public class ClanCardSelectionPopupItemPropertyVM : ViewModel
     {
+        private string _value;
+        public string Value { get => _value; set => SetField(ref _value, value); }
     }
 
     public class ClanCardSelectionPopupItemVM : ViewModel
@@ -48,6 +51,10 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.ClanManagement
 
     public class ClanCardSelectionPopupVM : ViewModel
     {
+        private bool _isVisible;
+        public bool IsVisible { get => _isVisible; set => SetField(ref _isVisible, value); }
+        private MBBindingList<ClanCardSelectionPopupItemVM> _items;
+        public MBBindingList<ClanCardSelectionPopupItemVM> Items { get => _items; set => SetField(ref _items, value); }
     }
 
     public class ClanFinanceExpenseItemVM : ViewModel
@@ -82,6 +89,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.ClanManagement
 
     public class ClanLordItemVM : ViewModel
     {
+        private ImageIdentifierVM _banner_9;
+        public ImageIdentifierVM Banner_9 { get => _banner_9; set => SetField(ref _banner_9, value); }
         private bool _canShowLocationOfHero;
         public bool CanShowLocationOfHero { get => _canShowLocationOfHero; set => SetField(ref _canShowLocationOfHero, value); }
         private string _currentActionText;
@@ -241,22 +250,97 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.ClanManagement
     {
         private HintViewModel _actionsDisabledHint;
         public HintViewModel ActionsDisabledHint { get => _actionsDisabledHint; set => SetField(ref _actionsDisabledHint, value); }
+        private string _assigneesText;
+        public string AssigneesText { get => _assigneesText; set => SetField(ref _assigneesText, value); }
+        private HintViewModel _autoRecruitmentHint;
+        public HintViewModel AutoRecruitmentHint { get => _autoRecruitmentHint; set => SetField(ref _autoRecruitmentHint, value); }
+        private string _autoRecruitmentText;
+        public string AutoRecruitmentText { get => _autoRecruitmentText; set => SetField(ref _autoRecruitmentText, value); }
+        private bool _autoRecruitmentValue;
+        public bool AutoRecruitmentValue { get => _autoRecruitmentValue; set => SetField(ref _autoRecruitmentValue, value); }
+        private bool _canUseActions;
+        public bool CanUseActions { get => _canUseActions; set => SetField(ref _canUseActions, value); }
+        private int _cavalryCount;
+        public int CavalryCount { get => _cavalryCount; set => SetField(ref _cavalryCount, value); }
+        private BasicTooltipViewModel _cavalryHint;
+        public BasicTooltipViewModel CavalryHint { get => _cavalryHint; set => SetField(ref _cavalryHint, value); }
+        private HintViewModel _changeLeaderHint;
+        public HintViewModel ChangeLeaderHint { get => _changeLeaderHint; set => SetField(ref _changeLeaderHint, value); }
+        private CharacterViewModel _characterModel;
+        public CharacterViewModel CharacterModel { get => _characterModel; set => SetField(ref _characterModel, value); }
+        private string _disbandingText;
+        public string DisbandingText { get => _disbandingText; set => SetField(ref _disbandingText, value); }
+        private ClanFinanceExpenseItemVM _expenseItem;
+        public ClanFinanceExpenseItemVM ExpenseItem { get => _expenseItem; set => SetField(ref _expenseItem, value); }
+        private bool _hasCompanion;
+        public bool HasCompanion { get => _hasCompanion; set => SetField(ref _hasCompanion, value); }
+        private bool _hasHeroMembers;
+        public bool HasHeroMembers { get => _hasHeroMembers; set => SetField(ref _hasHeroMembers, value); }
+        private MBBindingList<ClanPartyMemberItemVM> _heroMembers;
+        public MBBindingList<ClanPartyMemberItemVM> HeroMembers { get => _heroMembers; set => SetField(ref _heroMembers, value); }
+        private int _horseArcherCount;
+        public int HorseArcherCount { get => _horseArcherCount; set => SetField(ref _horseArcherCount, value); }
+        private BasicTooltipViewModel _horseArcherHint;
+        public BasicTooltipViewModel HorseArcherHint { get => _horseArcherHint; set => SetField(ref _horseArcherHint, value); }
         private HintViewModel _inArmyHint;
         public HintViewModel InArmyHint { get => _inArmyHint; set => SetField(ref _inArmyHint, value); }
+        private string _inArmyText;
+        public string InArmyText { get => _inArmyText; set => SetField(ref _inArmyText, value); }
+        private int _infantryCount;
+        public int InfantryCount { get => _infantryCount; set => SetField(ref _infantryCount, value); }
+        private BasicTooltipViewModel _infantryHint;
+        public BasicTooltipViewModel InfantryHint { get => _infantryHint; set => SetField(ref _infantryHint, value); }
+        private bool _isAutoRecruitmentVisible;
+        public bool IsAutoRecruitmentVisible { get => _isAutoRecruitmentVisible; set => SetField(ref _isAutoRecruitmentVisible, value); }
+        private bool _isChangeLeaderEnabled;
+        public bool IsChangeLeaderEnabled { get => _isChangeLeaderEnabled; set => SetField(ref _isChangeLeaderEnabled, value); }
+        private bool _isChangeLeaderVisible;
+        public bool IsChangeLeaderVisible { get => _isChangeLeaderVisible; set => SetField(ref _isChangeLeaderVisible, value); }
+        private bool _isDisbanding;
+        public bool IsDisbanding { get => _isDisbanding; set => SetField(ref _isDisbanding, value); }
         private bool _isInArmy;
         public bool IsInArmy { get => _isInArmy; set => SetField(ref _isInArmy, value); }
+        private bool _isMembersAndRolesVisible;
+        public bool IsMembersAndRolesVisible { get => _isMembersAndRolesVisible; set => SetField(ref _isMembersAndRolesVisible, value); }
+        private bool _isPartyBehaviorEnabled;
+        public bool IsPartyBehaviorEnabled { get => _isPartyBehaviorEnabled; set => SetField(ref _isPartyBehaviorEnabled, value); }
         private bool _isSelected;
         public bool IsSelected { get => _isSelected; set => SetField(ref _isSelected, value); }
+        private ClanRoleItemVM _lastOpenedRoleSelection;
+        public ClanRoleItemVM LastOpenedRoleSelection { get => _lastOpenedRoleSelection; set => SetField(ref _lastOpenedRoleSelection, value); }
+        private ClanPartyMemberItemVM _leaderMember;
+        public ClanPartyMemberItemVM LeaderMember { get => _leaderMember; set => SetField(ref _leaderMember, value); }
         private ImageIdentifierVM _leaderVisual;
         public ImageIdentifierVM LeaderVisual { get => _leaderVisual; set => SetField(ref _leaderVisual, value); }
+        private string _membersText;
+        public string MembersText { get => _membersText; set => SetField(ref _membersText, value); }
         private string _name;
         public string Name { get => _name; set => SetField(ref _name, value); }
         private SelectorVM<SelectorItemVM> _partyBehaviorSelector;
         public SelectorVM<SelectorItemVM> PartyBehaviorSelector { get => _partyBehaviorSelector; set => SetField(ref _partyBehaviorSelector, value); }
+        private string _partyBehaviorText;
+        public string PartyBehaviorText { get => _partyBehaviorText; set => SetField(ref _partyBehaviorText, value); }
+        private string _partyLeaderRoleEffectsText;
+        public string PartyLeaderRoleEffectsText { get => _partyLeaderRoleEffectsText; set => SetField(ref _partyLeaderRoleEffectsText, value); }
         private string _partyLocationText;
         public string PartyLocationText { get => _partyLocationText; set => SetField(ref _partyLocationText, value); }
+        private string _partySizeSubTitleText;
+        public string PartySizeSubTitleText { get => _partySizeSubTitleText; set => SetField(ref _partySizeSubTitleText, value); }
         private string _partySizeText;
         public string PartySizeText { get => _partySizeText; set => SetField(ref _partySizeText, value); }
+        private string _partyWageSubTitleText;
+        public string PartyWageSubTitleText { get => _partyWageSubTitleText; set => SetField(ref _partyWageSubTitleText, value); }
+        private int _rangedCount;
+        public int RangedCount { get => _rangedCount; set => SetField(ref _rangedCount, value); }
+        private BasicTooltipViewModel _rangedHint;
+        public BasicTooltipViewModel RangedHint { get => _rangedHint; set => SetField(ref _rangedHint, value); }
+        private MBBindingList<ClanRoleItemVM> _roles;
+        public MBBindingList<ClanRoleItemVM> Roles { get => _roles; set => SetField(ref _roles, value); }
+        private string _rolesText;
+        public string RolesText { get => _rolesText; set => SetField(ref _rolesText, value); }
+        private bool _shouldPartyHaveExpense;
+        public bool ShouldPartyHaveExpense { get => _shouldPartyHaveExpense; set => SetField(ref _shouldPartyHaveExpense, value); }
+        public void ExecuteChangeLeader() => Record();
         public void OnPartySelection() => Record();
     }
 
@@ -264,6 +348,9 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.ClanManagement
     {
         private ImageIdentifierVM _visual;
         public ImageIdentifierVM Visual { get => _visual; set => SetField(ref _visual, value); }
+        public void ExecuteBeginHint() => Record();
+        public void ExecuteEndHint() => Record();
+        public void ExecuteLink() => Record();
     }
 
     public class ClanRoleItemVM : ViewModel
@@ -276,6 +363,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.ClanManagement
         public bool IsEnabled { get => _isEnabled; set => SetField(ref _isEnabled, value); }
         private bool _isNotAssigned;
         public bool IsNotAssigned { get => _isNotAssigned; set => SetField(ref _isNotAssigned, value); }
+        private MBBindingList<ClanRoleMemberItemVM> _members;
+        public MBBindingList<ClanRoleMemberItemVM> Members { get => _members; set => SetField(ref _members, value); }
         private string _name;
         public string Name { get => _name; set => SetField(ref _name, value); }
         private HintViewModel _notAssignedHint;

@@ -98,6 +98,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection
 
     public class HeroVM : ViewModel
     {
+        private ImageIdentifierVM _clanBanner_9;
+        public ImageIdentifierVM ClanBanner_9 { get => _clanBanner_9; set => SetField(ref _clanBanner_9, value); }
         private ImageIdentifierVM _imageIdentifier;
         public ImageIdentifierVM ImageIdentifier { get => _imageIdentifier; set => SetField(ref _imageIdentifier, value); }
         private bool _isChild;

@@ -302,6 +302,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         public bool ForceGainNavigationOnClosestChild { get => GetValue<bool>(); set => SetValue(value); }
         public bool HasCircularMovement { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsDefaultNavigationScope { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsScopeDisabled { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsScopeEnabled { get => GetValue<bool>(); set => SetValue(value); }
         public string LeftNavigationScope { get => GetValue<string>(); set => SetValue(value); }
         public bool NavigateFromScopeEdges { get => GetValue<bool>(); set => SetValue(value); }
@@ -386,11 +387,22 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         public string ValueAsInt { get => GetValue<string>(); set => SetValue(value); }
     }
 
-    public class ScreenBackgroundBrushWidget : Widget
+    public class ScreenBackgroundBrushWidget : BrushWidget
     {
         public ScreenBackgroundBrushWidget(UIContext context) : base(context)
         {
         }
+
+        public bool AnimEnabled { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsFullscreenImageEnabled { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsParticleVisible { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsSmokeVisible { get => GetValue<bool>(); set => SetValue(value); }
+        public float ParticleSpeedModifier { get => GetValue<float>(); set => SetValue(value); }
+        public Widget ParticleWidget1 { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget ParticleWidget2 { get => GetValue<Widget>(); set => SetValue(value); }
+        public float SmokeSpeedModifier { get => GetValue<float>(); set => SetValue(value); }
+        public Widget SmokeWidget1 { get => GetValue<Widget>(); set => SetValue(value); }
+        public Widget SmokeWidget2 { get => GetValue<Widget>(); set => SetValue(value); }
     }
 
     public class SettlementStatTextWidget : TextWidget
