@@ -25,8 +25,6 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.ClanManagement.ClanFinan
 
     public class ClanFinanceWorkshopItemVM : ClanFinanceIncomeItemBaseVM
     {
-        private object _imageName;
-        public object ImageName { get => _imageName; set => SetField(ref _imageName, value); }
         private string _inputProducts;
         public string InputProducts { get => _inputProducts; set => SetField(ref _inputProducts, value); }
         private string _inputsText;
