@@ -303,6 +303,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         public bool ForceGainNavigationOnClosestChild { get => GetValue<bool>(); set => SetValue(value); }
         public bool HasCircularMovement { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsDefaultNavigationScope { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsScopeDisabled { get => GetValue<bool>(); set => SetValue(value); }
         public bool IsScopeEnabled { get => GetValue<bool>(); set => SetValue(value); }
         public string LeftNavigationScope { get => GetValue<string>(); set => SetValue(value); }
         public bool NavigateFromScopeEdges { get => GetValue<bool>(); set => SetValue(value); }
