@@ -6,8 +6,8 @@ namespace SandBox.ViewModelCollection.MapSiege
 {
     public class MapSiegePOIVM : ViewModel
     {
-        private string _currentHitpoints;
-        public string CurrentHitpoints { get => _currentHitpoints; set => SetField(ref _currentHitpoints, value); }
+        private float _currentHitpoints;
+        public float CurrentHitpoints { get => _currentHitpoints; set => SetField(ref _currentHitpoints, value); }
         private bool _hasItem;
         public bool HasItem { get => _hasItem; set => SetField(ref _hasItem, value); }
         private bool _isConstructing;

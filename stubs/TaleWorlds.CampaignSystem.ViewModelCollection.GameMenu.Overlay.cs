@@ -2,6 +2,7 @@
 // project's code uses, written from its callers. It is not the real game and runs no game logic.
 using TaleWorlds.CampaignSystem.ViewModelCollection.Quests;
 using TaleWorlds.Core;
+using TaleWorlds.Core.ViewModelCollection;
 using TaleWorlds.Core.ViewModelCollection.Generic;
 using TaleWorlds.Core.ViewModelCollection.Information;
 using TaleWorlds.Core.ViewModelCollection.Tutorial;
@@ -46,6 +47,52 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.GameMenu.Overlay
 
     public class EncounterMenuOverlayVM : ViewModel
     {
+        private HintViewModel _attackerBannerHint;
+        public HintViewModel AttackerBannerHint { get => _attackerBannerHint; set => SetField(ref _attackerBannerHint, value); }
+        private BasicTooltipViewModel _attackerFoodHint;
+        public BasicTooltipViewModel AttackerFoodHint { get => _attackerFoodHint; set => SetField(ref _attackerFoodHint, value); }
+        private BasicTooltipViewModel _attackerMoraleHint;
+        public BasicTooltipViewModel AttackerMoraleHint { get => _attackerMoraleHint; set => SetField(ref _attackerMoraleHint, value); }
+        private ImageIdentifierVM _attackerPartyBanner;
+        public ImageIdentifierVM AttackerPartyBanner { get => _attackerPartyBanner; set => SetField(ref _attackerPartyBanner, value); }
+        private string _attackerPartyCountLbl;
+        public string AttackerPartyCountLbl { get => _attackerPartyCountLbl; set => SetField(ref _attackerPartyCountLbl, value); }
+        private string _attackerPartyFood;
+        public string AttackerPartyFood { get => _attackerPartyFood; set => SetField(ref _attackerPartyFood, value); }
+        private MBBindingList<GameMenuPartyItemVM> _attackerPartyList;
+        public MBBindingList<GameMenuPartyItemVM> AttackerPartyList { get => _attackerPartyList; set => SetField(ref _attackerPartyList, value); }
+        private string _attackerPartyMorale;
+        public string AttackerPartyMorale { get => _attackerPartyMorale; set => SetField(ref _attackerPartyMorale, value); }
+        private HintViewModel _attackerTroopNumHint;
+        public HintViewModel AttackerTroopNumHint { get => _attackerTroopNumHint; set => SetField(ref _attackerTroopNumHint, value); }
+        private HintViewModel _defenderBannerHint;
+        public HintViewModel DefenderBannerHint { get => _defenderBannerHint; set => SetField(ref _defenderBannerHint, value); }
+        private BasicTooltipViewModel _defenderFoodHint;
+        public BasicTooltipViewModel DefenderFoodHint { get => _defenderFoodHint; set => SetField(ref _defenderFoodHint, value); }
+        private BasicTooltipViewModel _defenderMoraleHint;
+        public BasicTooltipViewModel DefenderMoraleHint { get => _defenderMoraleHint; set => SetField(ref _defenderMoraleHint, value); }
+        private ImageIdentifierVM _defenderPartyBanner;
+        public ImageIdentifierVM DefenderPartyBanner { get => _defenderPartyBanner; set => SetField(ref _defenderPartyBanner, value); }
+        private string _defenderPartyCountLbl;
+        public string DefenderPartyCountLbl { get => _defenderPartyCountLbl; set => SetField(ref _defenderPartyCountLbl, value); }
+        private string _defenderPartyFood;
+        public string DefenderPartyFood { get => _defenderPartyFood; set => SetField(ref _defenderPartyFood, value); }
+        private MBBindingList<GameMenuPartyItemVM> _defenderPartyList;
+        public MBBindingList<GameMenuPartyItemVM> DefenderPartyList { get => _defenderPartyList; set => SetField(ref _defenderPartyList, value); }
+        private string _defenderPartyMorale;
+        public string DefenderPartyMorale { get => _defenderPartyMorale; set => SetField(ref _defenderPartyMorale, value); }
+        private HintViewModel _defenderTroopNumHint;
+        public HintViewModel DefenderTroopNumHint { get => _defenderTroopNumHint; set => SetField(ref _defenderTroopNumHint, value); }
+        private BasicTooltipViewModel _defenderWallHint;
+        public BasicTooltipViewModel DefenderWallHint { get => _defenderWallHint; set => SetField(ref _defenderWallHint, value); }
+        private string _defenderWallHitPoints;
+        public string DefenderWallHitPoints { get => _defenderWallHitPoints; set => SetField(ref _defenderWallHitPoints, value); }
+        private bool _isSiege;
+        public bool IsSiege { get => _isSiege; set => SetField(ref _isSiege, value); }
+        private PowerLevelComparer _powerComparer;
+        public PowerLevelComparer PowerComparer { get => _powerComparer; set => SetField(ref _powerComparer, value); }
+        private string _titleText;
+        public string TitleText { get => _titleText; set => SetField(ref _titleText, value); }
     }
 
     public class GameMenuOverlay : ViewModel
@@ -58,6 +105,8 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.GameMenu.Overlay
 
     public class GameMenuPartyItemVM : ViewModel
     {
+        private ImageIdentifierVM _banner_9;
+        public ImageIdentifierVM Banner_9 { get => _banner_9; set => SetField(ref _banner_9, value); }
         private string _descriptionText;
         public string DescriptionText { get => _descriptionText; set => SetField(ref _descriptionText, value); }
         private bool _isAlly;

@@ -1,12 +1,30 @@
 // Stand-in for the host game's TaleWorlds.CampaignSystem.ViewModelCollection.Map.MapBar: only the types and members this
 // project's code uses, written from its callers. It is not the real game and runs no game logic.
 using TaleWorlds.Core.ViewModelCollection.Information;
+using TaleWorlds.Core.ViewModelCollection.Tutorial;
 using TaleWorlds.Library;
 
 namespace TaleWorlds.CampaignSystem.ViewModelCollection.Map.MapBar
 {
     public class MapBarVM : ViewModel
     {
+        private bool _canGatherArmy;
+        public bool CanGatherArmy { get => _canGatherArmy; set => SetField(ref _canGatherArmy, value); }
+        private HintViewModel _gatherArmyHint;
+        public HintViewModel GatherArmyHint { get => _gatherArmyHint; set => SetField(ref _gatherArmyHint, value); }
+        private bool _isEnabled;
+        public bool IsEnabled { get => _isEnabled; set => SetField(ref _isEnabled, value); }
+        private bool _isGatherArmyVisible;
+        public bool IsGatherArmyVisible { get => _isGatherArmyVisible; set => SetField(ref _isGatherArmyVisible, value); }
+        private MapInfoVM _mapInfo;
+        public MapInfoVM MapInfo { get => _mapInfo; set => SetField(ref _mapInfo, value); }
+        private MapNavigationVM _mapNavigation;
+        public MapNavigationVM MapNavigation { get => _mapNavigation; set => SetField(ref _mapNavigation, value); }
+        private MapTimeControlVM _mapTimeControl;
+        public MapTimeControlVM MapTimeControl { get => _mapTimeControl; set => SetField(ref _mapTimeControl, value); }
+        private ElementNotificationVM _tutorialNotification;
+        public ElementNotificationVM TutorialNotification { get => _tutorialNotification; set => SetField(ref _tutorialNotification, value); }
+        public void ExecuteArmyManagement() => Record();
     }
 
     public class MapInfoVM : ViewModel
@@ -155,5 +173,27 @@ namespace TaleWorlds.CampaignSystem.ViewModelCollection.Map.MapBar
 
     public class MapTimeControlVM : ViewModel
     {
+        private string _date;
+        public string Date { get => _date; set => SetField(ref _date, value); }
+        private BasicTooltipViewModel _fastForwardHint;
+        public BasicTooltipViewModel FastForwardHint { get => _fastForwardHint; set => SetField(ref _fastForwardHint, value); }
+        private bool _isCenterPanelEnabled;
+        public bool IsCenterPanelEnabled { get => _isCenterPanelEnabled; set => SetField(ref _isCenterPanelEnabled, value); }
+        private bool _isCurrentlyPausedOnMap;
+        public bool IsCurrentlyPausedOnMap { get => _isCurrentlyPausedOnMap; set => SetField(ref _isCurrentlyPausedOnMap, value); }
+        private BasicTooltipViewModel _pauseHint;
+        public BasicTooltipViewModel PauseHint { get => _pauseHint; set => SetField(ref _pauseHint, value); }
+        private string _pausedText;
+        public string PausedText { get => _pausedText; set => SetField(ref _pausedText, value); }
+        private BasicTooltipViewModel _playHint;
+        public BasicTooltipViewModel PlayHint { get => _playHint; set => SetField(ref _playHint, value); }
+        private float _time;
+        public float Time { get => _time; set => SetField(ref _time, value); }
+        private int _timeFlowState;
+        public int TimeFlowState { get => _timeFlowState; set => SetField(ref _timeFlowState, value); }
+        private BasicTooltipViewModel _timeOfDayHint;
+        public BasicTooltipViewModel TimeOfDayHint { get => _timeOfDayHint; set => SetField(ref _timeOfDayHint, value); }
+        public void ExecuteResetCamera() => Record();
+        public void ExecuteTimeControlChange(int e) => Record();
     }
 }

@@ -68,7 +68,7 @@ namespace TaleWorlds.GauntletUI.BaseTypes
             return _children[index];
         }
 
-        public void SetSiblingIndex(int index, bool force = false)
+        public void SetSiblingIndex(int index, bool doNotSetFirstAndLast = false)
         {
             ParentWidget._children.Remove(this);
             ParentWidget._children.Insert(index, this);

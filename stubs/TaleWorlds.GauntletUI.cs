@@ -51,11 +51,13 @@ namespace TaleWorlds.GauntletUI
         public Color FontColor { get; set; }
         public int FontSize { get; set; }
         public float GlobalAlphaFactor { get; set; }
+        public bool HorizontalFlip { get; set; }
         public float HueFactor { get; set; }
         public float SaturationFactor { get; set; }
         public float TextAlphaFactor { get; set; }
         public TextHorizontalAlignment TextHorizontalAlignment { get; set; }
         public TextVerticalAlignment TextVerticalAlignment { get; set; }
+        public float ValueFactor { get; set; }
         public bool VerticalFlip { get; set; }
     }
 

@@ -24,6 +24,8 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Map.MapBar
 
         public Brush Brush { get => GetValue<Brush>(); set => SetValue(value); }
         public MapInfoBarWidget InfoBarWidget { get => GetValue<MapInfoBarWidget>(); set => SetValue(value); }
+        public bool IsGatherArmyEnabled { get => GetValue<bool>(); set => SetValue(value); }
+        public bool IsGatherArmyVisible { get => GetValue<bool>(); set => SetValue(value); }
     }
 
     public class MapBarTextWidget : TextWidget
@@ -50,6 +52,11 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Map.MapBar
         public MapCurrentTimeVisualWidget(UIContext context) : base(context)
         {
         }
+
+        public int CurrentTimeState { get => GetValue<int>(); set => SetValue(value); }
+        public ButtonWidget FastForwardButton { get => GetValue<ButtonWidget>(); set => SetValue(value); }
+        public ButtonWidget PauseButton { get => GetValue<ButtonWidget>(); set => SetValue(value); }
+        public ButtonWidget PlayButton { get => GetValue<ButtonWidget>(); set => SetValue(value); }
     }
 
     public class MapInfoBarWidget : Widget

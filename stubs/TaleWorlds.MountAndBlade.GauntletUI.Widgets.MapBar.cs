@@ -10,5 +10,8 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.MapBar
         public MapTimeImageBrushWidget(UIContext context) : base(context)
         {
         }
+
+        public Brush Brush { get => GetValue<Brush>(); set => SetValue(value); }
+        public float DayTime { get => GetValue<float>(); set => SetValue(value); }
     }
 }

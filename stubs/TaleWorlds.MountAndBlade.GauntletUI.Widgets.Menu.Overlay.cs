@@ -85,5 +85,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Menu.Overlay
         public SettlementOverlayWidget(UIContext context) : base(context)
         {
         }
+
+        public OverlayPopupWidget PopupWidget { get => GetValue<OverlayPopupWidget>(); set => SetValue(value); }
     }
 }
