@@ -33,12 +33,10 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Map.Siege
         public SliderWidget Slider { get => GetValue<SliderWidget>(); set => SetValue(value); }
     }
 
-    public class MapSiegeQueueIndexTextWidget : Widget
+    public class MapSiegeQueueIndexTextWidget : TextWidget
     {
         public MapSiegeQueueIndexTextWidget(UIContext context) : base(context)
         {
         }
-
-        public Brush Brush { get => GetValue<Brush>(); set => SetValue(value); }
     }
 }
