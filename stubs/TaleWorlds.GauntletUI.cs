@@ -54,6 +54,7 @@ namespace TaleWorlds.GauntletUI
         public bool HorizontalFlip { get; set; }
         public float HueFactor { get; set; }
         public float SaturationFactor { get; set; }
+        public Sprite Sprite { get; set; }
         public float TextAlphaFactor { get; set; }
         public TextHorizontalAlignment TextHorizontalAlignment { get; set; }
         public TextVerticalAlignment TextVerticalAlignment { get; set; }
@@ -89,8 +90,8 @@ namespace TaleWorlds.GauntletUI
 
     public enum AlignmentAxis
     {
-        Vertical,
-        Horizontal
+        Horizontal,
+        Vertical
     }
 
     public class BrushListPanel : ListPanel
@@ -104,16 +105,16 @@ namespace TaleWorlds.GauntletUI
 
     public enum HorizontalAlignment
     {
-        Center,
         Left,
+        Center,
         Right
     }
 
     public enum SizePolicy
     {
         Fixed,
-        CoverChildren,
         StretchToParent,
+        CoverChildren,
         ChildrenSize
     }
 

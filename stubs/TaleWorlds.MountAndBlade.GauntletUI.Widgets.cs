@@ -162,7 +162,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         public ButtonWidget SecondListButton { get => GetValue<ButtonWidget>(); set => SetValue(value); }
     }
 
-    public class EquipmentTypeVisualBrushWidget : Widget
+    public class EquipmentTypeVisualBrushWidget : BrushWidget
     {
         public EquipmentTypeVisualBrushWidget(UIContext context) : base(context)
         {
@@ -246,6 +246,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         }
 
         public int AutoScrollYOffset { get => GetValue<int>(); set => SetValue(value); }
+        public int StepSize { get => GetValue<int>(); set => SetValue(value); }
     }
 
     public class NavigatableListPanel : ListPanel
@@ -382,7 +383,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets
         }
 
         public bool ShowZero { get => GetValue<bool>(); set => SetValue(value); }
-        public string ValueAsInt { get => GetValue<string>(); set => SetValue(value); }
+        public int ValueAsInt { get => GetValue<int>(); set => SetValue(value); }
     }
 
     public class ScreenBackgroundBrushWidget : BrushWidget
