@@ -85,13 +85,6 @@ namespace SandBox.ViewModelCollection.Information
     }
 }
 
-namespace SandBox.ViewModelCollection.Input
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
 namespace SandBox.ViewModelCollection.Inventory
 {
     internal static class NamespaceMarker
@@ -673,13 +666,6 @@ namespace TaleWorlds.GauntletUI.Graphic
     }
 }
 
-namespace TaleWorlds.GauntletUI.NodeSystem
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
 namespace TaleWorlds.GauntletUI.Prefab
 {
     internal static class NamespaceMarker
@@ -932,20 +918,6 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.BoardGame.BoardGameFollowe
     }
 }
 
-namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.BoardGames
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
-namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Campaign.Chest
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
 namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.ClassLoadout
 {
     internal static class NamespaceMarker
@@ -982,13 +954,6 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.GenericXmlWidgets.Encyclop
 }
 
 namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Informing
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
-namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Inventory.Confirmation
 {
     internal static class NamespaceMarker
     {
@@ -1086,21 +1051,7 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.MissionNetworkWidgets
     }
 }
 
-namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Missions
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
 namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.MPLobby
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
-namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Multiplayer.Leaderboards
 {
     internal static class NamespaceMarker
     {
@@ -1185,20 +1136,6 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Standard
 }
 
 namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Tableau
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
-namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Tutorial.EquipmentConfigurationWidgets
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
-namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.TwoDimension
 {
     internal static class NamespaceMarker
     {
@@ -1437,13 +1374,6 @@ namespace TaleWorlds.MountAndBlade.ViewModelCollection.Multiplayer.ScoreboardDat
 }
 
 namespace TaleWorlds.MountAndBlade.ViewModelCollection.MultiSelection
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
-namespace TaleWorlds.MountAndBlade.ViewModelCollection.OfflineLobby
 {
     internal static class NamespaceMarker
     {

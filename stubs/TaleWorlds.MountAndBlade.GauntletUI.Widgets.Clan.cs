@@ -36,13 +36,4 @@ namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Clan
 
         public string WorkshopType { get => GetValue<string>(); set => SetValue(value); }
     }
-
-    public class ClanWorkshopTypeVisualWidget : Widget
-    {
-        public ClanWorkshopTypeVisualWidget(UIContext context) : base(context)
-        {
-        }
-
-        public string WorkshopType { get => GetValue<string>(); set => SetValue(value); }
-    }
 }

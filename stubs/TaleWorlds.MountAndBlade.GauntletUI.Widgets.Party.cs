@@ -9,13 +9,6 @@ using TaleWorlds.MountAndBlade.GauntletUI.Widgets.Inventory;
 
 namespace TaleWorlds.MountAndBlade.GauntletUI.Widgets.Party
 {
-    public class FiefStatTypeVisualWidget : Widget
-    {
-        public FiefStatTypeVisualWidget(UIContext context) : base(context)
-        {
-        }
-    }
-
     public class PartyHeaderToggleWidget : ToggleButtonWidget
     {
         public PartyHeaderToggleWidget(UIContext context) : base(context)
