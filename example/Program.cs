@@ -38,7 +38,7 @@ namespace SandBox.Example
             }
             if (args.Length < 2)
             {
-                Console.WriteLine("usage: --list | <PrefabName> <ViewModelTypeFullName> [values.json] [--fire <Widget>:<Event>]... [--set <Property.Path>=<json>]... [--add <ListProperty.Path>=<json item>]...");
+                Console.WriteLine("usage: --list | <PrefabName> <ViewModelTypeFullName> [values.json] [--fire <Widget>:<Event>[=<argument>]]... [--set <Property.Path>=<json>]... [--add <ListProperty.Path>=<json item>]...");
                 return 2;
             }
             try
@@ -79,12 +79,14 @@ namespace SandBox.Example
             for (; next + 1 < args.Length; next += 2)
             {
                 string option = args[next], argument = args[next + 1];
+                int equals = argument.IndexOf('=');
                 if (option == "--fire")
                 {
-                    int colon = argument.LastIndexOf(':');
-                    Widget widget = Find(root, argument.Substring(0, colon));
+                    string target = equals < 0 ? argument : argument.Substring(0, equals);
+                    int colon = target.LastIndexOf(':');
+                    Widget widget = Find(root, target.Substring(0, colon));
                     int[] before = ViewModels(viewModel).Select(vm => vm.ExecutedCommands.Count).ToArray();
-                    widget.EventFired(argument.Substring(colon + 1));
+                    widget.EventFired(target.Substring(colon + 1), equals < 0 ? new object[0] : new object[] { argument.Substring(equals + 1) });
                     Console.WriteLine($"fired {argument}");
                     foreach ((ViewModel vm, int count) in ViewModels(viewModel).Zip(before))
                     {
@@ -92,7 +94,6 @@ namespace SandBox.Example
                     }
                     continue;
                 }
-                int equals = argument.IndexOf('=');
                 string[] path = argument.Substring(0, equals).Split('.');
                 JsonElement value = JsonDocument.Parse(argument.Substring(equals + 1)).RootElement;
                 object owner = Navigate(viewModel, path.Take(path.Length - 1));
