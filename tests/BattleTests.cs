@@ -40,9 +40,10 @@ namespace SandBox.Tests
         public void CustomBattleScoreboardCountsKillsAndTakesTheSortClick()
         {
             SPScoreboardPartyVM party = Party("Sturgia");
-            CustomBattleScoreboardVM vm = new CustomBattleScoreboardVM { Attackers = Side(party), Defenders = Side() };
+            CustomBattleScoreboardVM vm = new CustomBattleScoreboardVM { Attackers = Side(party, Party("Nord")), Defenders = Side(Party("Khuzait"), Party("Aserai")) };
             var root = Open<SPScoreboard__TaleWorlds_MountAndBlade_ViewModelCollection_Scoreboard_CustomBattleScoreboardVM>(vm);
-            Widget partyRow = root.FindChild("List").GetChild(1).GetChild(0).GetChild(0);
+            Widget sides = root.FindChild("List").GetChild(1);
+            Widget partyRow = sides.GetChild(0).GetChild(0);
 
             party.Score.Kill = 12;
             party.Members.Add(new SPScoreboardUnitVM { Score = new SPScoreboardStatsVM { NameText = "Archer" } });
@@ -50,6 +51,8 @@ namespace SandBox.Tests
 
             Assert.Equal(12, At(partyRow, 0, 3).Values["ValueAsInt"]);
             Assert.Equal("Archer", At(partyRow.FindChild("PartyDetails"), 0, 0, 0).Values["Text"]);
+            Assert.IsAssignableFrom<SPScoreboard__TaleWorlds_MountAndBlade_ViewModelCollection_Scoreboard_CustomBattleScoreboardVM_Dependency_13_SPScoreboardUnit__InheritedPrefab>(At(partyRow.FindChild("PartyDetails"), 0));
+            Assert.All(new[] { partyRow, At(sides, 0, 1), At(sides, 1, 0), At(sides, 1, 1) }, row => Assert.IsAssignableFrom<SPScoreboard__TaleWorlds_MountAndBlade_ViewModelCollection_Scoreboard_CustomBattleScoreboardVM_Dependency_11_SPScoreboardParty__InheritedPrefab>(row));
             Assert.Equal(new[] { "ExecuteSortByKill" }, vm.Attackers.SortController.ExecutedCommands);
         }
 

@@ -77,6 +77,7 @@ namespace SandBox.Tests
                 Assert.All(containers, container => Assert.Equal(list, Rows(container)));
             }
             Assert.Equal(2, Containers(root, party.Roles[0]).Count());
+            Assert.All(Children(root.FindChild("VillagesOwnedList")), row => Assert.IsAssignableFrom<ClanScreen__TaleWorlds_CampaignSystem_ViewModelCollection_ClanManagement_ClanManagementVM_Dependency_43_ClanVillageItem__InheritedPrefab>(row));
         }
 
         [Fact]

@@ -50,7 +50,7 @@ namespace SandBox.Tests
         }
 
         [Fact]
-        public void TroopManagerPopUpsListEachTroopInBothPanelsAndCloseOnDone()
+        public void TroopManagerPopUpsListEachTroopInBothPanelsTakeTheRecruitClickAndCloseOnDone()
         {
             PartyVM vm = new PartyVM
             {
@@ -61,13 +61,15 @@ namespace SandBox.Tests
 
             foreach ((PartyTroopManagerVM popUp, int index) in new (PartyTroopManagerVM, int)[] { (vm.UpgradePopUp, 8), (vm.RecruitPopUp, 9) })
             {
-                PartyTroopManagerItemVM troop = new PartyTroopManagerItemVM();
-                popUp.Troops.Add(troop);
+                PartyTroopManagerItemVM[] troops = { new PartyTroopManagerItemVM { PartyCharacter = new PartyCharacterVM() }, new PartyTroopManagerItemVM { PartyCharacter = new PartyCharacterVM() } };
+                troops.ToList().ForEach(popUp.Troops.Add);
                 Widget closeButton = At(root, index, 2);
                 closeButton.EventFired("Click");
+                At(root, index, 3, 0, 0, 2, 0, 1, 0, 1, 1, 0, 4).EventFired("Click");
 
-                Assert.Equal(new object[] { troop }, Data(At(root, index, 3, 0, 0, 1, 0, 1, 0)));
-                Assert.Equal(new object[] { troop }, Data(At(root, index, 3, 0, 0, 2, 0, 1, 0)));
+                Assert.Equal(troops, Data(At(root, index, 3, 0, 0, 1, 0, 1, 0)));
+                Assert.Equal(troops, Data(At(root, index, 3, 0, 0, 2, 0, 1, 0)));
+                Assert.Equal(new[] { "ExecuteRecruitTroop" }, troops[1].PartyCharacter.ExecutedCommands);
                 Assert.Equal("Done", closeButton.GetChild(0).Values["Text"]);
                 Assert.Equal(new[] { "ExecuteDone" }, popUp.ExecutedCommands);
             }
