@@ -16,11 +16,20 @@ namespace SandBox.Tests
     public class EncyclopediaPageTests
     {
         [Fact]
-        public void HeroPageShowsTheNameTakesTheBookmarkClickAndAddsAllyAndFamilyRows()
+        public void HeroPageShowsTheNameStatsAndSkillsTakesTheBookmarkClickAndAddsAllyAndFamilyRows()
         {
-            EncyclopediaHeroPageVM vm = new EncyclopediaHeroPageVM { NameText = "Rhagaea", Allies = new MBBindingList<HeroVM>(), Family = new MBBindingList<EncyclopediaFamilyMemberVM>() };
+            EncyclopediaHeroPageVM vm = new EncyclopediaHeroPageVM
+            {
+                NameText = "Rhagaea",
+                Allies = new MBBindingList<HeroVM>(),
+                Family = new MBBindingList<EncyclopediaFamilyMemberVM>(),
+                Stats = new MBBindingList<StringPairItemVM> { new StringPairItemVM { Definition = "Age", Value = "32" }, new StringPairItemVM { Definition = "Clan", Value = "Paltos" } },
+                Skills = new MBBindingList<EncyclopediaSkillVM> { new EncyclopediaSkillVM { SkillId = "OneHanded" }, new EncyclopediaSkillVM { SkillId = "Riding" } },
+            };
             var root = Open<EncyclopediaHeroPage__TaleWorlds_CampaignSystem_ViewModelCollection_Encyclopedia_Pages_EncyclopediaHeroPageVM>(vm);
             Assert.Equal("Rhagaea", At(root, 0, 0, 0, 1, 0).Values["Text"]);
+            Assert.Equal(new object[] { "Clan", "Paltos" }, new[] { 0, 1 }.Select(i => At(root, 0, 0, 1, 0, 0, 0, 0, 0, 4, 0, 1, i).Values["Text"]));
+            Assert.Equal("Riding", At(root, 0, 0, 0, 2, 2, 1).Values["SkillId"]);
 
             root.FindChild("BookmarkButton").EventFired("Click");
             HeroVM ally = new HeroVM();
@@ -52,17 +61,22 @@ namespace SandBox.Tests
         }
 
         [Fact]
-        public void ClanPageShowsTheNameTakesTheBookmarkClickAndAddsAMemberRow()
+        public void ClanPageShowsTheNameAndSettlementsTakesTheBookmarkAndSettlementClicksAndAddsAMemberRow()
         {
-            EncyclopediaClanPageVM vm = new EncyclopediaClanPageVM { NameText = "dey Meroc", Members = new MBBindingList<HeroVM>() };
+            EncyclopediaSettlementVM pravend = new EncyclopediaSettlementVM { NameText = "Pravend" }, ocsHall = new EncyclopediaSettlementVM { NameText = "Ocs Hall" };
+            EncyclopediaClanPageVM vm = new EncyclopediaClanPageVM { NameText = "dey Meroc", Members = new MBBindingList<HeroVM>(), Settlements = new MBBindingList<EncyclopediaSettlementVM> { pravend, ocsHall } };
             var root = Open<EncyclopediaClanPage__TaleWorlds_CampaignSystem_ViewModelCollection_Encyclopedia_Pages_EncyclopediaClanPageVM>(vm);
             Assert.Equal("dey Meroc", At(root, 0, 0, 0, 0, 2).Values["Text"]);
+            Assert.Equal("Ocs Hall", At(root.FindChild("SettlementsGrid"), 1, 2).Values["Text"]);
 
             root.FindChild("BookmarkButton").EventFired("Click");
+            root.FindChild("SettlementsGrid").GetChild(1).EventFired("Click");
             HeroVM member = new HeroVM();
             vm.Members.Add(member);
 
             Assert.Equal(new[] { "ExecuteSwitchBookmarkedState" }, vm.ExecutedCommands);
+            Assert.Equal(new[] { "ExecuteLink" }, ocsHall.ExecutedCommands);
+            Assert.Empty(pravend.ExecutedCommands);
             Assert.Equal(new object[] { member }, Data(root.FindChild("MembersGrid")));
         }
 
@@ -94,16 +108,22 @@ namespace SandBox.Tests
         }
 
         [Fact]
-        public void FactionPageShowsTheNameTakesTheBookmarkClickAndAddsAClanRow()
+        public void FactionPageShowsTheNameTakesTheBookmarkAndSettlementClicksAndAddsClanAndSettlementRows()
         {
-            EncyclopediaFactionPageVM vm = new EncyclopediaFactionPageVM { NameText = "Vlandia", Clans = new MBBindingList<EncyclopediaFactionVM>() };
+            EncyclopediaFactionPageVM vm = new EncyclopediaFactionPageVM { NameText = "Vlandia", Clans = new MBBindingList<EncyclopediaFactionVM>(), Settlements = new MBBindingList<EncyclopediaSettlementVM>() };
             var root = Open<EncyclopediaFactionPage__TaleWorlds_CampaignSystem_ViewModelCollection_Encyclopedia_Pages_EncyclopediaFactionPageVM>(vm);
             Assert.Equal("Vlandia", At(root, 0, 0, 0, 0, 0).Values["Text"]);
 
             root.FindChild("BookmarkButton").EventFired("Click");
             vm.Clans.Add(new EncyclopediaFactionVM { NameText = "dey Tougard" });
+            EncyclopediaSettlementVM sargot = new EncyclopediaSettlementVM { NameText = "Sargot" };
+            vm.Settlements.Add(new EncyclopediaSettlementVM { NameText = "Pravend" });
+            vm.Settlements.Add(sargot);
+            root.FindChild("SettlementsGrid").GetChild(1).EventFired("Click");
 
             Assert.Equal(new[] { "ExecuteSwitchBookmarkedState" }, vm.ExecutedCommands);
+            Assert.Equal("Sargot", At(root.FindChild("SettlementsGrid"), 1, 2).Values["Text"]);
+            Assert.Equal(new[] { "ExecuteLink" }, sargot.ExecutedCommands);
             Assert.Equal("dey Tougard", At(root.FindChild("ClansGrid"), 0, 2).Values["Text"]);
         }
 
