@@ -6,6 +6,7 @@ using TaleWorlds.CampaignSystem.ViewModelCollection.GameMenu.TournamentLeaderboa
 using TaleWorlds.CampaignSystem.ViewModelCollection.Map.MapBar;
 using TaleWorlds.CampaignSystem.ViewModelCollection.Quests;
 using TaleWorlds.Core.ViewModelCollection.Generic;
+using TaleWorlds.Core.ViewModelCollection.Information;
 using TaleWorlds.GauntletUI.BaseTypes;
 using TaleWorlds.GauntletUI.Data;
 using TaleWorlds.Library;
@@ -60,27 +61,32 @@ namespace SandBox.Tests
         }
 
         [Fact]
-        public void SettlementPopupIsFoundByItsIdAndItsContextActionsRunTheirItem()
+        public void SettlementPopupIsFoundByItsIdAndItsContextActionsAndIssuesRunAndHintTheirItem()
         {
             SettlementMenuOverlayVM vm = new SettlementMenuOverlayVM
             {
-                ContextList = new MBBindingList<StringItemWithEnabledAndHintVM>(),
-                IssueList = new MBBindingList<StringItemWithHintVM>(),
+                ContextList = new MBBindingList<StringItemWithEnabledAndHintVM> { new StringItemWithEnabledAndHintVM { ActionText = "Donate" } },
+                IssueList = new MBBindingList<StringItemWithHintVM> { new StringItemWithHintVM { Text = "Famine" } },
             };
             var root = Open<SettlementOverlay__TaleWorlds_CampaignSystem_ViewModelCollection_GameMenu_Overlay_SettlementMenuOverlayVM>(vm);
 
-            StringItemWithEnabledAndHintVM action = new StringItemWithEnabledAndHintVM { ActionText = "Leave troops", IsEnabled = true };
+            StringItemWithEnabledAndHintVM action = new StringItemWithEnabledAndHintVM { ActionText = "Leave troops", IsEnabled = true, Hint = new HintViewModel() };
+            StringItemWithHintVM issue = new StringItemWithHintVM { Text = "Bandits nearby", Hint = new HintViewModel() };
             vm.ContextList.Add(action);
-            vm.IssueList.Add(new StringItemWithHintVM { Text = "Bandits nearby" });
-            Widget button = root.FindChild("ContextActionButtonsList").GetChild(0);
+            vm.IssueList.Add(issue);
+            Widget row = root.FindChild("ContextActionButtonsList").GetChild(1), button = row.FindChild("Button");
             button.EventFired("Click");
+            At(row, 2).EventFired("HoverBegin");
+            At(root.FindChild("InfoContainer"), 1, 1, 0).EventFired("HoverBegin");
             action.IsEnabled = false;
 
             Assert.Same(At(root, 3, 1), root.PopupWidget);
             Assert.Equal("Leave troops", At(button, 0).Values["Text"]);
             Assert.Equal(new[] { "ExecuteAction" }, action.ExecutedCommands);
+            Assert.Equal(new[] { "ExecuteBeginHint" }, action.Hint.ExecutedCommands);
             Assert.False((bool)button.Values["IsEnabled"]);
-            Assert.Equal("Bandits nearby", At(root.FindChild("InfoContainer"), 1, 0, 0).Values["Text"]);
+            Assert.Equal("Bandits nearby", At(root.FindChild("InfoContainer"), 1, 1, 0, 0).Values["Text"]);
+            Assert.Equal(new[] { "ExecuteBeginHint" }, issue.Hint.ExecutedCommands);
         }
 
         [Fact]
