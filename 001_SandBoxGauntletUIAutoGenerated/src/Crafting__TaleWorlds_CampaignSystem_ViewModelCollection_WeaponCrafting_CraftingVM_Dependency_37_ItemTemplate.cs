@@ -135,9 +135,9 @@ public class Crafting__TaleWorlds_CampaignSystem_ViewModelCollection_WeaponCraft
         this._widget_0_0_4.VerticalAlignment = TaleWorlds.GauntletUI.VerticalAlignment.Bottom;
         this._widget_0_0_4.MarginRight = 22f;
         this._widget_0_0_4.MarginBottom = 19f;
-        // The attribute icons stack from the bottom upward, anchored at the card's lower-right
-        // corner.
-        this._widget_0_0_4.StackLayout.LayoutMethod = TaleWorlds.GauntletUI.Layout.LayoutMethod.VerticalBottomToTop;
+        // The attribute icons form a horizontal row, anchored at the card's lower-right
+        // corner, the first icon nearest the right edge.
+        this._widget_0_0_4.StackLayout.LayoutMethod = TaleWorlds.GauntletUI.Layout.LayoutMethod.HorizontalRightToLeft;
         this._widget_0_0_5.WidthSizePolicy = TaleWorlds.GauntletUI.SizePolicy.StretchToParent;
         this._widget_0_0_5.HeightSizePolicy = TaleWorlds.GauntletUI.SizePolicy.StretchToParent;
         this._widget_0_0_5.UpdateChildrenStates = true;
