@@ -167,6 +167,16 @@ namespace SandBox.Tests
             Assert.Equal(1, target.FindChild("MyInnerPanel").ChildCount);
         }
 
+        [Fact]
+        public void InventoryWeaponSlotsTargetTheirOwnEquipmentIndex()
+        {
+            var root = Open<Inventory__TaleWorlds_CampaignSystem_ViewModelCollection_Inventory_SPInventoryVM>(new SPInventoryVM());
+
+            Widget weaponSlots = At(root, 1, 1, 1, 3);
+
+            Assert.Equal(new object[] { 0, 1, 2, 3 }, Enumerable.Range(0, 4).Select(i => At(weaponSlots, i, 1).Values["TargetEquipmentIndex"]));
+        }
+
         private static HeroVM Hero(string name)
         {
             return new HeroVM { ClanBanner_9 = new ImageIdentifierVM { Id = name + " banner" }, ImageIdentifier = new ImageIdentifierVM { Id = name + " portrait" } };
