@@ -9,6 +9,7 @@ using SandBox.ViewModelCollection.Tournament;
 using TaleWorlds.CampaignSystem.ViewModelCollection.Input;
 using TaleWorlds.CampaignSystem.ViewModelCollection.Quests;
 using TaleWorlds.Core.ViewModelCollection;
+using TaleWorlds.GauntletUI;
 using TaleWorlds.GauntletUI.BaseTypes;
 using TaleWorlds.GauntletUI.Data;
 using TaleWorlds.Library;
@@ -34,6 +35,16 @@ namespace SandBox.Tests
             Assert.Equal("Quit", root.FindChild("QuitButton").GetChild(0).Values["Text"]);
             Assert.Equal("mouse", At(root.FindChild("ShowMouseIconWidget"), 0, 0).Values["KeyID"]);
             Assert.Equal(new[] { "ExecuteQuitAction" }, vm.ExecutedCommands);
+        }
+
+        [Fact]
+        public void ScoreboardRetreatBannersUseTheScoreboardBannerSprite()
+        {
+            var root = Open<SPScoreboard__SandBox_ViewModelCollection_SPScoreboardVM>(new SPScoreboardVM());
+
+            Widget banners = At(root, 2, 0, 2, 1, 0, 0, 0, 0, 0, 0, 2);
+
+            Assert.All(new[] { 0, 1 }, i => Assert.Equal("SPGeneral\\SPScoreboard\\banner", ((Sprite)banners.GetChild(i).Values["Sprite"]).Name));
         }
 
         [Fact]
