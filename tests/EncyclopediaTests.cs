@@ -52,6 +52,17 @@ namespace SandBox.Tests
         }
 
         [Fact]
+        public void EachSortRowScrollsItsLabelWhileThatRowIsHovered()
+        {
+            SelectorVM<EncyclopediaListSelectorItemVM> selection = Selector("By name");
+            selection.ItemList.Add(new EncyclopediaListSelectorItemVM { StringItem = "By date" });
+            EncyclopediaHomeVM vm = new EncyclopediaHomeVM { SortController = new EncyclopediaListSortControllerVM { SortSelection = selection } };
+            Widget rows = Open<EncyclopediaItemList__TaleWorlds_CampaignSystem_ViewModelCollection_Encyclopedia_EncyclopediaHomeVM>(vm).FindChild("PrimaryUsageSelectorList");
+
+            Assert.Same(rows.GetChild(1), rows.GetChild(1).GetChild(1).Values["ScrollOnHoverWidget"]);
+        }
+
+        [Fact]
         public void FilterRowsShowTheirFilterAndWriteTheirSelectionBack()
         {
             EncyclopediaFilterGroupVM culture = Group("Culture", "Empire");
