@@ -146,6 +146,15 @@ namespace SandBox.Tests
         }
 
         [Fact]
+        public void InventoryItemPreviewHoldsItsItemTableau()
+        {
+            var root = Open<Inventory__TaleWorlds_CampaignSystem_ViewModelCollection_Inventory_SPInventoryVM>(new SPInventoryVM { ItemPreview = new ItemPreviewVM() });
+            Widget preview = root.FindChild("ItemPreview");
+
+            Assert.Same(At(preview, 1, 1), preview.Values["ItemTableau"]);
+        }
+
+        [Fact]
         public void InventoryCharacterSelectorAndTooltipListsShowARowAnItem()
         {
             InventoryCharacterSelectorItemVM hero = new InventoryCharacterSelectorItemVM { StringItem = "Rhagaea" };
