@@ -40,6 +40,14 @@ namespace SandBox.Tests
         }
 
         [Fact]
+        public void MapBarEscapeMenuButtonHoldsItsOwnIcon()
+        {
+            var root = Open<MapBar__TaleWorlds_CampaignSystem_ViewModelCollection_Map_MapBar_MapBarVM>(new MapBarVM { MapNavigation = new MapNavigationVM() });
+
+            Assert.Same(root.FindChild("MainMenuIcon"), root.FindChild("EscapeMenuButton").Values["ButtonIcon"]);
+        }
+
+        [Fact]
         public void SettlementOverlayShowsItsNameTakesTheCompanionClickAndAddsAPartyInBothLists()
         {
             SettlementMenuOverlayVM vm = new SettlementMenuOverlayVM { SettlementNameLbl = "Pravend", PartyList = new MBBindingList<GameMenuPartyItemVM>() };
