@@ -10,6 +10,7 @@ using TaleWorlds.GauntletUI.BaseTypes;
 using TaleWorlds.GauntletUI.Data;
 using TaleWorlds.Library;
 using TaleWorlds.MountAndBlade.GauntletUI.Widgets.InputKeys;
+using TaleWorlds.MountAndBlade.GauntletUI.Widgets.Map.Notification;
 using Xunit;
 using static SandBox.Tests.Screen;
 
@@ -92,6 +93,16 @@ namespace SandBox.Tests
             oldKey.KeyID = "stale";
 
             Assert.Equal("new", keyVisual.Values["KeyID"]);
+        }
+
+        [Fact]
+        public void MapNotificationRowPointsItsRingAtTheRingWidget()
+        {
+            var root = Open<MapNotificationUI__TaleWorlds_CampaignSystem_ViewModelCollection_Map_MapNotificationVM>(
+                new MapNotificationVM { NotificationItems = new MBBindingList<MapNotificationItemBaseVM> { Item("a") } });
+            MapNotificationItemWidget row = (MapNotificationItemWidget)root.FindChild("Notifications").GetChild(0);
+
+            Assert.Equal("NotificationRingWidget", row.NotificationRingWidget.Id);
         }
 
         [Fact]
